@@ -1,0 +1,13 @@
+using LanroLio;
+
+namespace LanroLio
+{
+	using System.Runtime.InteropServices;
+
+	/// <summary>
+	/// Event notification that the document has been saved to storage
+	/// <para>Applies to: IDrawingDoc::AttachEventHandlers Method, IDrawingDoc::DetachEventHandlers Method</para>
+	/// </summary>
+	[ComVisible(false)]
+	public delegate int DDrawingDocEvents_SaveToStorageNotifyEventHandler();
+}

@@ -1,0 +1,14 @@
+using LanroLio;
+
+namespace LanroLio
+{
+	using System.Runtime.InteropServices;
+
+	/// <summary>
+	/// Event notification that the part document has been destroyed, that
+	/// is, removed from memory
+	/// <para>Applies to: IPartDoc::AttachEventHandlers, IPartDoc::DetachEventHandlers</para>
+	/// </summary>
+	[ComVisible(false)]
+	public delegate int DPartDocEvents_DestroyNotifyEventHandler();
+}

@@ -1,0 +1,12 @@
+using LanroLio;
+
+namespace LanroLio
+{
+	using System.Runtime.InteropServices;
+
+	/// <summary>
+	/// <para>Applies to: IPartDoc::AttachEventHandlers, IPartDoc::DetachEventHandlers</para>
+	/// </summary>
+	[ComVisible(false)]
+	public delegate int DPartDocEvents_FileSaveAsNotifyEventHandler([MarshalAs(UnmanagedType.BStr)] string fileName);
+}
