@@ -382,7 +382,7 @@ namespace URLFileOpenControl
         TypeLibType(TypeLibTypeFlags.FHidden),
         InterfaceType(ComInterfaceType.InterfaceIsDual)
     ]
-    public interface URLFileOpen___v0
+    public interface _URLFileOpen
     {
         [
             DispId(1745027072)]
@@ -578,5 +578,143 @@ namespace URLFileOpenControl
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1610809411)]
         public virtual extern void SetProperFont([In, Out, MarshalAs(UnmanagedType.IDispatch)] ref Object obj);
+
+        [DispId(1745027072)]
+        public virtual extern Object url
+        {
+            [DispId(1745027072), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [DispId(1745027072), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: In, MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        [DispId(1745027089)]
+        public virtual extern Object filetype
+        {
+            [DispId(1745027089), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [DispId(1745027089), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: In, MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        [DispId(1073938489)]
+        public virtual extern string IDS_URL_FILE_NAME
+        {
+            [DispId(1073938489), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [DispId(1073938489), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [DispId(1073938490)]
+        public virtual extern string IDS_URL_FILE_TYPE
+        {
+            [DispId(1073938490), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [DispId(1073938490), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [DispId(1073938491)]
+        public virtual extern string IDS_URL_OPEN
+        {
+            [DispId(1073938491), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [DispId(1073938491), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [DispId(1073938492)]
+        public virtual extern string IDS_URL_CANCEL
+        {
+            [DispId(1073938492), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [DispId(1073938492), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [DispId(1073938493)]
+        public virtual extern string IDS_URL_SAVE
+        {
+            [DispId(1073938493), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [DispId(1073938493), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [DispId(1073938494)]
+        public virtual extern string IDS_URL
+        {
+            [DispId(1073938494), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [DispId(1073938494), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [DispId(1073938495)]
+        public virtual extern string IDS_URL_IE5
+        {
+            [DispId(1073938495), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [DispId(1073938495), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [DispId(1073938496)]
+        public virtual extern string IDS_URL_ERROR
+        {
+            [DispId(1073938496), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [DispId(1073938496), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [DispId(1073938497)]
+        public virtual extern string IDS_DIR_PATH
+        {
+            [DispId(1073938497), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [DispId(1073938497), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [DispId(1073938498)]
+        public virtual extern string IDS_SERVER_ERROR
+        {
+            [DispId(1073938498), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [DispId(1073938498), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        public virtual extern event __URLFileOpen_FileTypeChangeEventEventHandler FileTypeChangeEvent;
+
+        public virtual extern event __URLFileOpen_CancelEventEventHandler CancelEvent;
+
+        public virtual extern event __URLFileOpen_OpenEventEventHandler OpenEvent;
     }
 }

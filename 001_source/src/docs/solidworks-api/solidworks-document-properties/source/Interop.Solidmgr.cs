@@ -43,7 +43,7 @@ namespace Solidmgr {
 
         public void Dispose ()
         {
-            Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
 
@@ -88,7 +88,7 @@ namespace Solidmgr {
 
         public void Dispose ()
         {
-            Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
 
@@ -152,7 +152,7 @@ namespace Solidmgr {
 
         public void Dispose ()
         {
-            Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
 
@@ -197,7 +197,7 @@ namespace Solidmgr {
 
         public void Dispose ()
         {
-            Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
 
@@ -242,7 +242,7 @@ namespace Solidmgr {
 
         public void Dispose ()
         {
-            Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
 
@@ -287,7 +287,7 @@ namespace Solidmgr {
 
         public void Dispose ()
         {
-            Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
 
@@ -390,7 +390,7 @@ namespace Solidmgr {
 
         public void Dispose ()
         {
-            Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
 
@@ -493,7 +493,7 @@ namespace Solidmgr {
 
         public void Dispose ()
         {
-            Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
 
@@ -538,7 +538,7 @@ namespace Solidmgr {
 
         public void Dispose ()
         {
-            Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
 
@@ -583,7 +583,7 @@ namespace Solidmgr {
 
         public void Dispose ()
         {
-            Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
 
@@ -628,7 +628,7 @@ namespace Solidmgr {
 
         public void Dispose ()
         {
-            Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
 
@@ -651,11 +651,33 @@ namespace Solidmgr {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610809371)]
         public virtual extern void Enable([In, Out] ref bool bEnable);
+
+        [DispId(1073938443)]
+        public virtual extern object statusBarControl
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1073938443)]
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1073938443)]
+            [param: In, MarshalAs(UnmanagedType.IDispatch)]
+            set;
+        }
+
+        [DispId(1745027083)]
+        public virtual extern bool ShowDesc
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027083)]
+            [param: In]
+            set;
+        }
     }
 
     [ComImport, Guid("3864D475-AD79-11D3-A437-0060B0FB01BB")]
     [TypeLibType(TypeLibTypeFlags.FHidden)]
-    public interface IEditHyperLink
+    public interface _EditHyperLink
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610809351)]

@@ -28,7 +28,7 @@ namespace COLORBARAXLib
 
         public void Dispose()
         {
-            this.Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(this, null);
             GC.SuppressFinalize(this);
         }
     }
