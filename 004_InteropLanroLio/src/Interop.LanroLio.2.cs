@@ -310,5 +310,11 @@ namespace LanroLio
         [DispId(6)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern bool DeleteView();
+
+        public virtual extern event DFeatMgrViewEvents_DestroyNotifyEventHandler DestroyNotify;
+
+        public virtual extern event DFeatMgrViewEvents_DeactivateNotifyEventHandler DeactivateNotify;
+
+        public virtual extern event DFeatMgrViewEvents_ActivateNotifyEventHandler ActivateNotify;
     }
 }

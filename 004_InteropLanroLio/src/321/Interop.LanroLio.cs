@@ -8,21 +8,21 @@ namespace LanroLio
 		[System.Runtime.InteropServices.DispId((int) 131073)]
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-		LanroLio.TableAnnotation GetNext();
+		global::LanroLio.TableAnnotation GetNext();
 		[System.Runtime.InteropServices.DispId((int) 131074)]
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-		LanroLio.Annotation GetAnnotation();
+		global::LanroLio.Annotation GetAnnotation();
 		[System.Runtime.InteropServices.DispId((int) 131079)]
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		bool GetUseDocTextFormat();
 		[System.Runtime.InteropServices.DispId((int) 131080)]
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-		LanroLio.textFormat GetTextFormat();
+		global::LanroLio.textFormat GetTextFormat();
 		[System.Runtime.InteropServices.DispId((int) 131081)]
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-		bool SetTextFormat([System.Runtime.InteropServices.In()] bool useDoc, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] LanroLio.textFormat textFormat);
+		bool SetTextFormat([System.Runtime.InteropServices.In()] bool useDoc, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] global::LanroLio.textFormat textFormat);
 		[System.Runtime.InteropServices.DispId((int) 131086)]
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		int GetHeaderStyle();
@@ -38,7 +38,7 @@ namespace LanroLio
 		[System.Runtime.InteropServices.DispId((int) 131090)]
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-		LanroLio.TableAnnotation Split([System.Runtime.InteropServices.In()] int Where, [System.Runtime.InteropServices.In()] int index);
+		global::LanroLio.TableAnnotation Split([System.Runtime.InteropServices.In()] int Where, [System.Runtime.InteropServices.In()] int index);
 		[System.Runtime.InteropServices.DispId((int) 131091)]
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		bool Merge([System.Runtime.InteropServices.In()] int Where);
@@ -97,10 +97,10 @@ namespace LanroLio
 		[System.Runtime.InteropServices.DispId((int) 131110)]
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-		LanroLio.textFormat GetCellTextFormat([System.Runtime.InteropServices.In()] int row, [System.Runtime.InteropServices.In()] int Column);
+		global::LanroLio.textFormat GetCellTextFormat([System.Runtime.InteropServices.In()] int row, [System.Runtime.InteropServices.In()] int Column);
 		[System.Runtime.InteropServices.DispId((int) 131111)]
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-		bool SetCellTextFormat([System.Runtime.InteropServices.In()] int row, [System.Runtime.InteropServices.In()] int Column, [System.Runtime.InteropServices.In()] bool useDoc, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] LanroLio.textFormat textFormat);
+		bool SetCellTextFormat([System.Runtime.InteropServices.In()] int row, [System.Runtime.InteropServices.In()] int Column, [System.Runtime.InteropServices.In()] bool useDoc, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] global::LanroLio.textFormat textFormat);
 		[System.Runtime.InteropServices.DispId((int) 131112)]
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		int get_CellTextHorizontalJustification([System.Runtime.InteropServices.In()] int row, [System.Runtime.InteropServices.In()] int Column);
@@ -143,7 +143,7 @@ namespace LanroLio
 		bool AccessSelections([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object topDoc, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object component);
 		[System.Runtime.InteropServices.DispId((int) 2)]
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-		bool IAccessSelections([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] LanroLio.modelDoc topDoc, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] LanroLio.component component);
+		bool IAccessSelections([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] global::LanroLio.modelDoc topDoc, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] global::LanroLio.component component);
 		[System.Runtime.InteropServices.DispId((int) 3)]
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		void ReleaseSelectionAccess();
@@ -184,7 +184,7 @@ namespace LanroLio
 		void ISetPointArray([System.Runtime.InteropServices.In()] int featCount, [System.Runtime.InteropServices.In()] ref double ArrayDataIn);
 		[System.Runtime.InteropServices.DispId((int) 21)]
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-		bool IAccessSelections2([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] LanroLio.ModelDoc2 topDoc, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] LanroLio.Component2 component);
+		bool IAccessSelections2([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] global::LanroLio.ModelDoc2 topDoc, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] global::LanroLio.Component2 component);
 		[System.Runtime.InteropServices.DispId((int) 23)]
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		int GetPatternFaceCount();
@@ -201,10 +201,10 @@ namespace LanroLio
 		[System.Runtime.InteropServices.DispId((int) 28)]
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-		LanroLio.body2 IGetPatternBodyArray();
+		global::LanroLio.body2 IGetPatternBodyArray();
 		[System.Runtime.InteropServices.DispId((int) 29)]
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-		void ISetPatternBodyArray([System.Runtime.InteropServices.In()] int bodyCount, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ref LanroLio.body2 ArrayDataIn);
+		void ISetPatternBodyArray([System.Runtime.InteropServices.In()] int bodyCount, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ref global::LanroLio.body2 ArrayDataIn);
 		[System.Runtime.InteropServices.DispId((int) 31)]
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		int GetSkippedItemCount();

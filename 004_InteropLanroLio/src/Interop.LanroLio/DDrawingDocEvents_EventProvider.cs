@@ -5,7 +5,7 @@ using System.Threading;
 namespace LanroLio
 {
 	[ClassInterface(ClassInterfaceType.None)]
-	internal sealed class DDrawingDocEvents_EventProvider : DDrawingDocEvents_Event, IDisposable
+	internal sealed partial class DDrawingDocEvents_EventProvider : DDrawingDocEvents_Event, IDisposable
 	{
 		private UCOMIConnectionPointContainer m_ConnectionPointContainer;
 		private ArrayList m_aEventSinkHelpers;

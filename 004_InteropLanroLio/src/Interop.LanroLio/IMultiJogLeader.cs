@@ -14,7 +14,7 @@ namespace LanroLio {
         [System.Runtime.InteropServices.DispIdAttribute(2)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        LanroLio.MultiJogLeader IGetNext();
+        global::LanroLio.MultiJogLeader IGetNext();
         
         [System.Runtime.InteropServices.DispIdAttribute(3)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -50,7 +50,7 @@ namespace LanroLio {
         [System.Runtime.InteropServices.DispIdAttribute(10)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        LanroLio.Annotation IGetAnnotation();
+        global::LanroLio.Annotation IGetAnnotation();
         
         [System.Runtime.InteropServices.DispIdAttribute(11)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
@@ -60,6 +60,6 @@ namespace LanroLio {
         [System.Runtime.InteropServices.DispIdAttribute(12)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        LanroLio.DisplayData IGetDisplayData();
+        global::LanroLio.DisplayData IGetDisplayData();
     }
 }

@@ -19,7 +19,7 @@ namespace LanroLio
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(2)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        LanroLio.WeldSymbol IGetNext();
+        global::LanroLio.WeldSymbol IGetNext();
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(3)]
@@ -145,7 +145,7 @@ namespace LanroLio
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(31)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        LanroLio.Annotation IGetAnnotation();
+        global::LanroLio.Annotation IGetAnnotation();
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(32)]

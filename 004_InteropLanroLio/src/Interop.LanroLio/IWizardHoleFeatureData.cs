@@ -18,7 +18,7 @@ namespace LanroLio
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(2)]
-        bool IAccessSelections([In()] [MarshalAs(UnmanagedType.Interface)] LanroLio.modelDoc topDoc, [In()] [MarshalAs(UnmanagedType.Interface)] LanroLio.component component);
+        bool IAccessSelections([In()] [MarshalAs(UnmanagedType.Interface)] global::LanroLio.modelDoc topDoc, [In()] [MarshalAs(UnmanagedType.Interface)] global::LanroLio.component component);
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(3)]

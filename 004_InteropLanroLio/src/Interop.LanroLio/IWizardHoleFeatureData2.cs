@@ -17,7 +17,7 @@ namespace LanroLio
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(2)]
-        bool IAccessSelections([In()] [MarshalAs(UnmanagedType.Interface)] LanroLio.ModelDoc2 topDoc, [In()] [MarshalAs(UnmanagedType.Interface)] LanroLio.Component2 component);
+        bool IAccessSelections([In()] [MarshalAs(UnmanagedType.Interface)] global::LanroLio.ModelDoc2 topDoc, [In()] [MarshalAs(UnmanagedType.Interface)] global::LanroLio.Component2 component);
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(3)]

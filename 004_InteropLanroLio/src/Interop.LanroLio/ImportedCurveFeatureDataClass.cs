@@ -9,7 +9,7 @@ namespace LanroLio
     [Guid("D50C4A6E-4CBC-4EA9-B6B8-1062BAA697D2")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport()]
-    public class ImportedCurveFeatureDataClass : LanroLio.IImportedCurveFeatureData, LanroLio.ImportedCurveFeatureData
+    public class ImportedCurveFeatureDataClass : global::LanroLio.IImportedCurveFeatureData, global::LanroLio.ImportedCurveFeatureData
     {
         
         // Methods
@@ -28,6 +28,6 @@ namespace LanroLio
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(5)]
-        public virtual extern void SetBody([In()] [MarshalAs(UnmanagedType.Interface)] LanroLio.body2 dispBody);
+        public virtual extern void SetBody([In()] [MarshalAs(UnmanagedType.Interface)] global::LanroLio.body2 dispBody);
     }
 }

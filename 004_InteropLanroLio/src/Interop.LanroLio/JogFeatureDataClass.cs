@@ -9,7 +9,7 @@ namespace LanroLio
     [TypeLibType(2)]
     [Guid("CD1CE2AE-A4BB-4280-A193-D8A9D0D73117")]
     [ComImport()]
-    public class JogFeatureDataClass : LanroLio.IJogFeatureData, LanroLio.JogFeatureData
+    public class JogFeatureDataClass : global::LanroLio.IJogFeatureData, global::LanroLio.JogFeatureData
     {
         
         // Methods
@@ -19,7 +19,7 @@ namespace LanroLio
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(2)]
-        public virtual extern bool IAccessSelections([In()] [MarshalAs(UnmanagedType.Interface)] LanroLio.ModelDoc2 topDoc, [In()] [MarshalAs(UnmanagedType.Interface)] LanroLio.Component2 component);
+        public virtual extern bool IAccessSelections([In()] [MarshalAs(UnmanagedType.Interface)] global::LanroLio.ModelDoc2 topDoc, [In()] [MarshalAs(UnmanagedType.Interface)] global::LanroLio.Component2 component);
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(3)]
@@ -40,10 +40,10 @@ namespace LanroLio
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(20)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        public virtual extern LanroLio.CustomBendAllowance GetCustomBendAllowance();
+        public virtual extern global::LanroLio.CustomBendAllowance GetCustomBendAllowance();
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(21)]
-        public virtual extern void SetCustomBendAllowance([In()] [MarshalAs(UnmanagedType.Interface)] LanroLio.CustomBendAllowance pBendData);
+        public virtual extern void SetCustomBendAllowance([In()] [MarshalAs(UnmanagedType.Interface)] global::LanroLio.CustomBendAllowance pBendData);
     }
 }

@@ -9,7 +9,7 @@ namespace LanroLio
     [TypeLibType(2)]
     [Guid("04B7287D-F19D-11D2-B8E9-00C04F8EF738")]
     [ComImport()]
-    public class LayerClass : LanroLio.ILayer, LanroLio.Layer
+    public class LayerClass : global::LanroLio.ILayer, global::LanroLio.Layer
     {
         
         [MethodImpl(MethodImplOptions.InternalCall)]

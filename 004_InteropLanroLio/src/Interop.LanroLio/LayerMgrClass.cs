@@ -9,7 +9,7 @@ namespace LanroLio
     [TypeLibType(2)]
     [Guid("75173E31-F19E-11D2-B8E9-00C04F8EF738")]
     [ComImport()]
-    public class LayerMgrClass : LanroLio.ILayerMgr, LanroLio.LayerMgr
+    public class LayerMgrClass : global::LanroLio.ILayerMgr, global::LanroLio.LayerMgr
     {
         
         // Methods
@@ -34,7 +34,7 @@ namespace LanroLio
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(5)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        public virtual extern LanroLio.Layer IGetLayer([In()] [MarshalAs(UnmanagedType.BStr)] string nameIn);
+        public virtual extern global::LanroLio.Layer IGetLayer([In()] [MarshalAs(UnmanagedType.BStr)] string nameIn);
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(6)]
@@ -58,7 +58,7 @@ namespace LanroLio
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(10)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        public virtual extern LanroLio.Layer IGetLayerById([In()] short layerId);
+        public virtual extern global::LanroLio.Layer IGetLayerById([In()] short layerId);
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(11)]

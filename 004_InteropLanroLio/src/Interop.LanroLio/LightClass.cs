@@ -9,7 +9,7 @@ namespace LanroLio
     [Guid("CE4C6464-B577-4A9E-8215-D00BD0149E95")]
     [TypeLibType(2)]
     [ComImport()]
-    public class LightClass : LanroLio.ILight, LanroLio.Light
+    public class LightClass : global::LanroLio.ILight, global::LanroLio.Light
     {
         
         [MethodImpl(MethodImplOptions.InternalCall)]

@@ -9,7 +9,7 @@ namespace LanroLio
     [ClassInterface(ClassInterfaceType.None)]
     [TypeLibType(2)]
     [ComImport()]
-    public class LightDialogClass : LanroLio.ILightDialog, LanroLio.LightDialog
+    public class LightDialogClass : global::LanroLio.ILightDialog, global::LanroLio.LightDialog
     {
         
         [MethodImpl(MethodImplOptions.InternalCall)]

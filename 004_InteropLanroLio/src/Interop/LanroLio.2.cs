@@ -81,11 +81,11 @@ namespace LanroLio
 
         [System.Runtime.InteropServices.DispIdAttribute(28)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        int IGetFaceFacetsCount([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] LanroLio.Face faceObj);
+        int IGetFaceFacetsCount([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] global::LanroLio.Face faceObj);
 
         [System.Runtime.InteropServices.DispIdAttribute(29)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        int IGetFaceFacets([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] LanroLio.Face faceObj);
+        int IGetFaceFacets([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] global::LanroLio.Face faceObj);
 
         [System.Runtime.InteropServices.DispIdAttribute(30)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
@@ -95,7 +95,7 @@ namespace LanroLio
         [System.Runtime.InteropServices.DispIdAttribute(31)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        LanroLio.Face IGetFacetFace([System.Runtime.InteropServices.InAttribute()] int facetId);
+        global::LanroLio.Face IGetFacetFace([System.Runtime.InteropServices.InAttribute()] int facetId);
 
         [System.Runtime.InteropServices.DispIdAttribute(32)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
@@ -104,11 +104,11 @@ namespace LanroLio
 
         [System.Runtime.InteropServices.DispIdAttribute(33)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        int IGetEdgeFinsCount([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] LanroLio.Edge edgeObj);
+        int IGetEdgeFinsCount([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] global::LanroLio.Edge edgeObj);
 
         [System.Runtime.InteropServices.DispIdAttribute(34)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        int IGetEdgeFins([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] LanroLio.Edge edgeObj);
+        int IGetEdgeFins([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] global::LanroLio.Edge edgeObj);
 
         [System.Runtime.InteropServices.DispIdAttribute(35)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
@@ -118,7 +118,7 @@ namespace LanroLio
         [System.Runtime.InteropServices.DispIdAttribute(36)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        LanroLio.Edge IGetFinEdge([System.Runtime.InteropServices.InAttribute()] int finId);
+        global::LanroLio.Edge IGetFinEdge([System.Runtime.InteropServices.InAttribute()] int finId);
 
         [System.Runtime.InteropServices.DispIdAttribute(37)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -130,24 +130,24 @@ namespace LanroLio
 
         [System.Runtime.InteropServices.DispIdAttribute(39)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void IGetErrorList([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] out LanroLio.Face faceErrArray, out int facetErrArray, out int vertexPointErrArray, out int vertexNormalErrArray, out int vertexParamsErrArray);
+        void IGetErrorList([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] out global::LanroLio.Face faceErrArray, out int facetErrArray, out int vertexPointErrArray, out int vertexNormalErrArray, out int vertexParamsErrArray);
 
         [System.Runtime.InteropServices.DispIdAttribute(40)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        int IGetFaceFacetsCount2([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] LanroLio.face2 faceObj);
+        int IGetFaceFacetsCount2([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] global::LanroLio.face2 faceObj);
 
         [System.Runtime.InteropServices.DispIdAttribute(41)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        int IGetFaceFacets2([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] LanroLio.face2 faceObj);
+        int IGetFaceFacets2([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] global::LanroLio.face2 faceObj);
 
         [System.Runtime.InteropServices.DispIdAttribute(42)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        LanroLio.face2 IGetFacetFace2([System.Runtime.InteropServices.InAttribute()] int facetId);
+        global::LanroLio.face2 IGetFacetFace2([System.Runtime.InteropServices.InAttribute()] int facetId);
 
         [System.Runtime.InteropServices.DispIdAttribute(43)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void IGetErrorList2([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] out LanroLio.face2 faceErrArray, out int facetErrArray, out int vertexPointErrArray, out int vertexNormalErrArray, out int vertexParamsErrArray);
+        void IGetErrorList2([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] out global::LanroLio.face2 faceErrArray, out int facetErrArray, out int vertexPointErrArray, out int vertexNormalErrArray, out int vertexParamsErrArray);
     }
 
     [System.Runtime.InteropServices.ComImport()]
@@ -176,7 +176,7 @@ namespace LanroLio
     {
         [System.Runtime.InteropServices.DispIdAttribute(1)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        bool IAccessSelections([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] LanroLio.ModelDoc2 topDoc, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] LanroLio.Component2 component);
+        bool IAccessSelections([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] global::LanroLio.ModelDoc2 topDoc, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] global::LanroLio.Component2 component);
 
         [System.Runtime.InteropServices.DispIdAttribute(2)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -193,11 +193,11 @@ namespace LanroLio
         [System.Runtime.InteropServices.DispIdAttribute(13)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        LanroLio.body2 IGetFeatureScopeBodies([System.Runtime.InteropServices.InAttribute()] int count);
+        global::LanroLio.body2 IGetFeatureScopeBodies([System.Runtime.InteropServices.InAttribute()] int count);
 
         [System.Runtime.InteropServices.DispIdAttribute(14)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void ISetFeatureScopeBodies([System.Runtime.InteropServices.InAttribute()] int count, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ref LanroLio.body2 bodyArr);
+        void ISetFeatureScopeBodies([System.Runtime.InteropServices.InAttribute()] int count, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ref global::LanroLio.body2 bodyArr);
 
         [System.Runtime.InteropServices.DispIdAttribute(15)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -259,7 +259,7 @@ namespace LanroLio
         [System.Runtime.InteropServices.DispIdAttribute(7)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        LanroLio.Edge IGetFilletEdgeAtIndex([System.Runtime.InteropServices.InAttribute()] int index);
+        global::LanroLio.Edge IGetFilletEdgeAtIndex([System.Runtime.InteropServices.InAttribute()] int index);
 
         [System.Runtime.InteropServices.DispIdAttribute(8)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -267,7 +267,7 @@ namespace LanroLio
 
         [System.Runtime.InteropServices.DispIdAttribute(9)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        double IGetRadius([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] LanroLio.Vertex pFilletItem);
+        double IGetRadius([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] global::LanroLio.Vertex pFilletItem);
 
         [System.Runtime.InteropServices.DispIdAttribute(10)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -275,7 +275,7 @@ namespace LanroLio
 
         [System.Runtime.InteropServices.DispIdAttribute(11)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void ISetRadius([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] LanroLio.Vertex pFilletItem, [System.Runtime.InteropServices.InAttribute()] double radius);
+        void ISetRadius([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] global::LanroLio.Vertex pFilletItem, [System.Runtime.InteropServices.InAttribute()] double radius);
 
         [System.Runtime.InteropServices.DispIdAttribute(12)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -283,7 +283,7 @@ namespace LanroLio
 
         [System.Runtime.InteropServices.DispIdAttribute(13)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        bool IAccessSelections([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] LanroLio.modelDoc topDoc, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] LanroLio.component component);
+        bool IAccessSelections([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] global::LanroLio.modelDoc topDoc, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] global::LanroLio.component component);
 
         [System.Runtime.InteropServices.DispIdAttribute(14)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]

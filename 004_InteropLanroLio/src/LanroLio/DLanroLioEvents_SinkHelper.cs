@@ -1,39 +1,39 @@
 namespace LanroLio
 {
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
-    public sealed class DLanroLioEvents_SinkHelper : LanroLio.DLanroLioEvents
+    public sealed class DLanroLioEvents_SinkHelper : global::LanroLio.DLanroLioEvents
     {
-        public LanroLio.DLanroLioEvents_EndTranslationNotifyEventHandler m_EndTranslationNotifyDelegate;
+        public global::LanroLio.DLanroLioEvents_EndTranslationNotifyEventHandler m_EndTranslationNotifyDelegate;
         
-        public LanroLio.DLanroLioEvents_BeginTranslationNotifyEventHandler m_BeginTranslationNotifyDelegate;
+        public global::LanroLio.DLanroLioEvents_BeginTranslationNotifyEventHandler m_BeginTranslationNotifyDelegate;
         
-        public LanroLio.DLanroLioEvents_PromptForFilenameNotifyEventHandler m_PromptForFilenameNotifyDelegate;
+        public global::LanroLio.DLanroLioEvents_PromptForFilenameNotifyEventHandler m_PromptForFilenameNotifyDelegate;
         
-        public LanroLio.DLanroLioEvents_ReferenceNotFoundNotifyEventHandler m_ReferenceNotFoundNotifyDelegate;
+        public global::LanroLio.DLanroLioEvents_ReferenceNotFoundNotifyEventHandler m_ReferenceNotFoundNotifyDelegate;
         
-        public LanroLio.DLanroLioEvents_FileOpenNotify2EventHandler m_FileOpenNotify2Delegate;
+        public global::LanroLio.DLanroLioEvents_FileOpenNotify2EventHandler m_FileOpenNotify2Delegate;
         
-        public LanroLio.DLanroLioEvents_FileNewNotify2EventHandler m_FileNewNotify2Delegate;
+        public global::LanroLio.DLanroLioEvents_FileNewNotify2EventHandler m_FileNewNotify2Delegate;
         
-        public LanroLio.DLanroLioEvents_DocumentLoadNotifyEventHandler m_DocumentLoadNotifyDelegate;
+        public global::LanroLio.DLanroLioEvents_DocumentLoadNotifyEventHandler m_DocumentLoadNotifyDelegate;
         
-        public LanroLio.DLanroLioEvents_DocumentConversionNotifyEventHandler m_DocumentConversionNotifyDelegate;
+        public global::LanroLio.DLanroLioEvents_DocumentConversionNotifyEventHandler m_DocumentConversionNotifyDelegate;
         
-        public LanroLio.DLanroLioEvents_LightSheetCreateNotifyEventHandler m_LightSheetCreateNotifyDelegate;
+        public global::LanroLio.DLanroLioEvents_LightSheetCreateNotifyEventHandler m_LightSheetCreateNotifyDelegate;
         
-        public LanroLio.DLanroLioEvents_NonNativeFileOpenNotifyEventHandler m_NonNativeFileOpenNotifyDelegate;
+        public global::LanroLio.DLanroLioEvents_NonNativeFileOpenNotifyEventHandler m_NonNativeFileOpenNotifyDelegate;
         
-        public LanroLio.DLanroLioEvents_PropertySheetCreateNotifyEventHandler m_PropertySheetCreateNotifyDelegate;
+        public global::LanroLio.DLanroLioEvents_PropertySheetCreateNotifyEventHandler m_PropertySheetCreateNotifyDelegate;
         
-        public LanroLio.DLanroLioEvents_ActiveModelDocChangeNotifyEventHandler m_ActiveModelDocChangeNotifyDelegate;
+        public global::LanroLio.DLanroLioEvents_ActiveModelDocChangeNotifyEventHandler m_ActiveModelDocChangeNotifyDelegate;
         
-        public LanroLio.DLanroLioEvents_ActiveDocChangeNotifyEventHandler m_ActiveDocChangeNotifyDelegate;
+        public global::LanroLio.DLanroLioEvents_ActiveDocChangeNotifyEventHandler m_ActiveDocChangeNotifyDelegate;
         
-        public LanroLio.DLanroLioEvents_DestroyNotifyEventHandler m_DestroyNotifyDelegate;
+        public global::LanroLio.DLanroLioEvents_DestroyNotifyEventHandler m_DestroyNotifyDelegate;
         
-        public LanroLio.DLanroLioEvents_FileNewNotifyEventHandler m_FileNewNotifyDelegate;
+        public global::LanroLio.DLanroLioEvents_FileNewNotifyEventHandler m_FileNewNotifyDelegate;
         
-        public LanroLio.DLanroLioEvents_FileOpenNotifyEventHandler m_FileOpenNotifyDelegate;
+        public global::LanroLio.DLanroLioEvents_FileOpenNotifyEventHandler m_FileOpenNotifyDelegate;
         
         public int m_dwCookie;
         

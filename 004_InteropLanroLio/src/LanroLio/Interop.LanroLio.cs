@@ -45,8 +45,8 @@ namespace LanroLio
                     {
                         Init();
                     }
-                    LanroLio.DLanroLioEvents_SinkHelper sinkHelper = new
-                        LanroLio.DLanroLioEvents_SinkHelper();
+                    global::LanroLio.DLanroLioEvents_SinkHelper sinkHelper = new
+                        global::LanroLio.DLanroLioEvents_SinkHelper();
                     int cookie = 0;
                     m_ConnectionPoint.Advise(sinkHelper, out cookie);
                     sinkHelper.m_dwCookie = cookie;
@@ -70,12 +70,12 @@ namespace LanroLio
                 {
                     int index = 0;
                     int count = m_aEventSinkHelpers.Count;
-                    LanroLio.DLanroLioEvents_SinkHelper sinkHelper = null;
+                    global::LanroLio.DLanroLioEvents_SinkHelper sinkHelper = null;
                     for (
                     ; (index < count); index = (index + 1)
                     )
                     {
-                        sinkHelper = ((LanroLio.DLanroLioEvents_SinkHelper)(m_aEventSinkHelpers[index]));
+                        sinkHelper = ((global::LanroLio.DLanroLioEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((sinkHelper.m_EndTranslationNotifyDelegate != null) && (sinkHelper.
                             m_EndTranslationNotifyDelegate.Equals(handler) & true)))
                         {
@@ -110,8 +110,8 @@ namespace LanroLio
                     {
                         Init();
                     }
-                    LanroLio.DLanroLioEvents_SinkHelper sinkHelper = new
-                        LanroLio.DLanroLioEvents_SinkHelper();
+                    global::LanroLio.DLanroLioEvents_SinkHelper sinkHelper = new
+                        global::LanroLio.DLanroLioEvents_SinkHelper();
                     int cookie = 0;
                     m_ConnectionPoint.Advise(sinkHelper, out cookie);
                     sinkHelper.m_dwCookie = cookie;
@@ -135,12 +135,12 @@ namespace LanroLio
                 {
                     int index = 0;
                     int count = m_aEventSinkHelpers.Count;
-                    LanroLio.DLanroLioEvents_SinkHelper sinkHelper = null;
+                    global::LanroLio.DLanroLioEvents_SinkHelper sinkHelper = null;
                     for (
                     ; (index < count); index = (index + 1)
                     )
                     {
-                        sinkHelper = ((LanroLio.DLanroLioEvents_SinkHelper)(m_aEventSinkHelpers[index]));
+                        sinkHelper = ((global::LanroLio.DLanroLioEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((sinkHelper.m_BeginTranslationNotifyDelegate != null) && (sinkHelper.
                             m_BeginTranslationNotifyDelegate.Equals(handler) & true)))
                         {
@@ -174,8 +174,8 @@ namespace LanroLio
                     {
                         Init();
                     }
-                    LanroLio.DLanroLioEvents_SinkHelper sinkHelper = new
-                        LanroLio.DLanroLioEvents_SinkHelper();
+                    global::LanroLio.DLanroLioEvents_SinkHelper sinkHelper = new
+                        global::LanroLio.DLanroLioEvents_SinkHelper();
                     int cookie = 0;
                     m_ConnectionPoint.Advise(sinkHelper, out cookie);
                     sinkHelper.m_dwCookie = cookie;
@@ -199,12 +199,12 @@ namespace LanroLio
                 {
                     int index = 0;
                     int count = m_aEventSinkHelpers.Count;
-                    LanroLio.DLanroLioEvents_SinkHelper sinkHelper = null;
+                    global::LanroLio.DLanroLioEvents_SinkHelper sinkHelper = null;
                     for (
                     ; (index < count); index = (index + 1)
                     )
                     {
-                        sinkHelper = ((LanroLio.DLanroLioEvents_SinkHelper)(m_aEventSinkHelpers[index]));
+                        sinkHelper = ((global::LanroLio.DLanroLioEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((sinkHelper.m_PromptForFilenameNotifyDelegate != null) && (sinkHelper.
                             m_PromptForFilenameNotifyDelegate.Equals(handler) & true)))
                         {
@@ -238,8 +238,8 @@ namespace LanroLio
                     {
                         Init();
                     }
-                    LanroLio.DLanroLioEvents_SinkHelper sinkHelper = new
-                        LanroLio.DLanroLioEvents_SinkHelper();
+                    global::LanroLio.DLanroLioEvents_SinkHelper sinkHelper = new
+                        global::LanroLio.DLanroLioEvents_SinkHelper();
                     int cookie = 0;
                     m_ConnectionPoint.Advise(sinkHelper, out cookie);
                     sinkHelper.m_dwCookie = cookie;
@@ -263,12 +263,12 @@ namespace LanroLio
                 {
                     int index = 0;
                     int count = m_aEventSinkHelpers.Count;
-                    LanroLio.DLanroLioEvents_SinkHelper sinkHelper = null;
+                    global::LanroLio.DLanroLioEvents_SinkHelper sinkHelper = null;
                     for (
                     ; (index < count); index = (index + 1)
                     )
                     {
-                        sinkHelper = ((LanroLio.DLanroLioEvents_SinkHelper)(m_aEventSinkHelpers[index]));
+                        sinkHelper = ((global::LanroLio.DLanroLioEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((sinkHelper.m_ReferenceNotFoundNotifyDelegate != null) && (sinkHelper.
                             m_ReferenceNotFoundNotifyDelegate.Equals(handler) & true)))
                         {
@@ -302,8 +302,8 @@ namespace LanroLio
                     {
                         Init();
                     }
-                    LanroLio.DLanroLioEvents_SinkHelper sinkHelper = new
-                        LanroLio.DLanroLioEvents_SinkHelper();
+                    global::LanroLio.DLanroLioEvents_SinkHelper sinkHelper = new
+                        global::LanroLio.DLanroLioEvents_SinkHelper();
                     int cookie = 0;
                     m_ConnectionPoint.Advise(sinkHelper, out cookie);
                     sinkHelper.m_dwCookie = cookie;
@@ -326,12 +326,12 @@ namespace LanroLio
                 {
                     int index = 0;
                     int count = m_aEventSinkHelpers.Count;
-                    LanroLio.DLanroLioEvents_SinkHelper sinkHelper = null;
+                    global::LanroLio.DLanroLioEvents_SinkHelper sinkHelper = null;
                     for (
                     ; (index < count); index = (index + 1)
                     )
                     {
-                        sinkHelper = ((LanroLio.DLanroLioEvents_SinkHelper)(m_aEventSinkHelpers[index]));
+                        sinkHelper = ((global::LanroLio.DLanroLioEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((sinkHelper.m_FileOpenNotify2Delegate != null) && (sinkHelper.
                             m_FileOpenNotify2Delegate.Equals(handler) & true)))
                         {
@@ -366,8 +366,8 @@ namespace LanroLio
                     {
                         Init();
                     }
-                    LanroLio.DLanroLioEvents_SinkHelper sinkHelper = new
-                        LanroLio.DLanroLioEvents_SinkHelper();
+                    global::LanroLio.DLanroLioEvents_SinkHelper sinkHelper = new
+                        global::LanroLio.DLanroLioEvents_SinkHelper();
                     int cookie = 0;
                     m_ConnectionPoint.Advise(sinkHelper, out cookie);
                     sinkHelper.m_dwCookie = cookie;
@@ -391,12 +391,12 @@ namespace LanroLio
                 {
                     int index = 0;
                     int count = m_aEventSinkHelpers.Count;
-                    LanroLio.DLanroLioEvents_SinkHelper sinkHelper = null;
+                    global::LanroLio.DLanroLioEvents_SinkHelper sinkHelper = null;
                     for (
                     ; (index < count); index = (index + 1)
                     )
                     {
-                        sinkHelper = ((LanroLio.DLanroLioEvents_SinkHelper)(m_aEventSinkHelpers[index]));
+                        sinkHelper = ((global::LanroLio.DLanroLioEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((sinkHelper.m_FileNewNotify2Delegate != null) && (sinkHelper.
                             m_FileNewNotify2Delegate.Equals(handler) & true)))
                         {
@@ -430,8 +430,8 @@ namespace LanroLio
                     {
                         Init();
                     }
-                    LanroLio.DLanroLioEvents_SinkHelper sinkHelper = new
-                        LanroLio.DLanroLioEvents_SinkHelper();
+                    global::LanroLio.DLanroLioEvents_SinkHelper sinkHelper = new
+                        global::LanroLio.DLanroLioEvents_SinkHelper();
                     int cookie = 0;
                     m_ConnectionPoint.Advise(sinkHelper, out cookie);
                     sinkHelper.m_dwCookie = cookie;
@@ -454,12 +454,12 @@ namespace LanroLio
                 {
                     int index = 0;
                     int count = m_aEventSinkHelpers.Count;
-                    LanroLio.DLanroLioEvents_SinkHelper sinkHelper = null;
+                    global::LanroLio.DLanroLioEvents_SinkHelper sinkHelper = null;
                     for (
                     ; (index < count); index = (index + 1)
                     )
                     {
-                        sinkHelper = ((LanroLio.DLanroLioEvents_SinkHelper)(m_aEventSinkHelpers[index]));
+                        sinkHelper = ((global::LanroLio.DLanroLioEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((sinkHelper.m_DocumentLoadNotifyDelegate != null) && (sinkHelper.
                             m_DocumentLoadNotifyDelegate.Equals(handler) & true)))
                         {
@@ -493,8 +493,8 @@ namespace LanroLio
                     {
                         Init();
                     }
-                    LanroLio.DLanroLioEvents_SinkHelper sinkHelper = new
-                        LanroLio.DLanroLioEvents_SinkHelper();
+                    global::LanroLio.DLanroLioEvents_SinkHelper sinkHelper = new
+                        global::LanroLio.DLanroLioEvents_SinkHelper();
                     int cookie = 0;
                     m_ConnectionPoint.Advise(sinkHelper, out cookie);
                     sinkHelper.m_dwCookie = cookie;
@@ -518,12 +518,12 @@ namespace LanroLio
                 {
                     int index = 0;
                     int count = m_aEventSinkHelpers.Count;
-                    LanroLio.DLanroLioEvents_SinkHelper sinkHelper = null;
+                    global::LanroLio.DLanroLioEvents_SinkHelper sinkHelper = null;
                     for (
                     ; (index < count); index = (index + 1)
                     )
                     {
-                        sinkHelper = ((LanroLio.DLanroLioEvents_SinkHelper)(m_aEventSinkHelpers[index]));
+                        sinkHelper = ((global::LanroLio.DLanroLioEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((sinkHelper.m_DocumentConversionNotifyDelegate != null) && (sinkHelper.
                             m_DocumentConversionNotifyDelegate.Equals(handler) & true)))
                         {
@@ -557,8 +557,8 @@ namespace LanroLio
                     {
                         Init();
                     }
-                    LanroLio.DLanroLioEvents_SinkHelper sinkHelper = new
-                        LanroLio.DLanroLioEvents_SinkHelper();
+                    global::LanroLio.DLanroLioEvents_SinkHelper sinkHelper = new
+                        global::LanroLio.DLanroLioEvents_SinkHelper();
                     int cookie = 0;
                     m_ConnectionPoint.Advise(sinkHelper, out cookie);
                     sinkHelper.m_dwCookie = cookie;
@@ -581,12 +581,12 @@ namespace LanroLio
                 {
                     int index = 0;
                     int count = m_aEventSinkHelpers.Count;
-                    LanroLio.DLanroLioEvents_SinkHelper sinkHelper = null;
+                    global::LanroLio.DLanroLioEvents_SinkHelper sinkHelper = null;
                     for (
                     ; (index < count); index = (index + 1)
                     )
                     {
-                        sinkHelper = ((LanroLio.DLanroLioEvents_SinkHelper)(m_aEventSinkHelpers[index]));
+                        sinkHelper = ((global::LanroLio.DLanroLioEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((sinkHelper.m_LightSheetCreateNotifyDelegate != null) && (sinkHelper.
                             m_LightSheetCreateNotifyDelegate.Equals(handler) & true)))
                         {
@@ -621,8 +621,8 @@ namespace LanroLio
                     {
                         Init();
                     }
-                    LanroLio.DLanroLioEvents_SinkHelper sinkHelper = new
-                        LanroLio.DLanroLioEvents_SinkHelper();
+                    global::LanroLio.DLanroLioEvents_SinkHelper sinkHelper = new
+                        global::LanroLio.DLanroLioEvents_SinkHelper();
                     int cookie = 0;
                     m_ConnectionPoint.Advise(sinkHelper, out cookie);
                     sinkHelper.m_dwCookie = cookie;
@@ -646,12 +646,12 @@ namespace LanroLio
                 {
                     int index = 0;
                     int count = m_aEventSinkHelpers.Count;
-                    LanroLio.DLanroLioEvents_SinkHelper sinkHelper = null;
+                    global::LanroLio.DLanroLioEvents_SinkHelper sinkHelper = null;
                     for (
                     ; (index < count); index = (index + 1)
                     )
                     {
-                        sinkHelper = ((LanroLio.DLanroLioEvents_SinkHelper)(m_aEventSinkHelpers[index]));
+                        sinkHelper = ((global::LanroLio.DLanroLioEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((sinkHelper.m_NonNativeFileOpenNotifyDelegate != null) && (sinkHelper.
                             m_NonNativeFileOpenNotifyDelegate.Equals(handler) & true)))
                         {
@@ -685,8 +685,8 @@ namespace LanroLio
                     {
                         Init();
                     }
-                    LanroLio.DLanroLioEvents_SinkHelper sinkHelper = new
-                        LanroLio.DLanroLioEvents_SinkHelper();
+                    global::LanroLio.DLanroLioEvents_SinkHelper sinkHelper = new
+                        global::LanroLio.DLanroLioEvents_SinkHelper();
                     int cookie = 0;
                     m_ConnectionPoint.Advise(sinkHelper, out cookie);
                     sinkHelper.m_dwCookie = cookie;
@@ -709,12 +709,12 @@ namespace LanroLio
                 {
                     int index = 0;
                     int count = m_aEventSinkHelpers.Count;
-                    LanroLio.DLanroLioEvents_SinkHelper sinkHelper = null;
+                    global::LanroLio.DLanroLioEvents_SinkHelper sinkHelper = null;
                     for (
                     ; (index < count); index = (index + 1)
                     )
                     {
-                        sinkHelper = ((LanroLio.DLanroLioEvents_SinkHelper)(m_aEventSinkHelpers[index]));
+                        sinkHelper = ((global::LanroLio.DLanroLioEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((sinkHelper.m_PropertySheetCreateNotifyDelegate != null) && (sinkHelper.
                             m_PropertySheetCreateNotifyDelegate.Equals(handler) & true)))
                         {
@@ -748,8 +748,8 @@ namespace LanroLio
                     {
                         Init();
                     }
-                    LanroLio.DLanroLioEvents_SinkHelper sinkHelper = new
-                        LanroLio.DLanroLioEvents_SinkHelper();
+                    global::LanroLio.DLanroLioEvents_SinkHelper sinkHelper = new
+                        global::LanroLio.DLanroLioEvents_SinkHelper();
                     int cookie = 0;
                     m_ConnectionPoint.Advise(sinkHelper, out cookie);
                     sinkHelper.m_dwCookie = cookie;
@@ -772,12 +772,12 @@ namespace LanroLio
                 {
                     int index = 0;
                     int count = m_aEventSinkHelpers.Count;
-                    LanroLio.DLanroLioEvents_SinkHelper sinkHelper = null;
+                    global::LanroLio.DLanroLioEvents_SinkHelper sinkHelper = null;
                     for (
                     ; (index < count); index = (index + 1)
                     )
                     {
-                        sinkHelper = ((LanroLio.DLanroLioEvents_SinkHelper)(m_aEventSinkHelpers[index]));
+                        sinkHelper = ((global::LanroLio.DLanroLioEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((sinkHelper.m_ActiveModelDocChangeNotifyDelegate != null) && (sinkHelper.
                             m_ActiveModelDocChangeNotifyDelegate.Equals(handler) & true)))
                         {
@@ -811,8 +811,8 @@ namespace LanroLio
                     {
                         Init();
                     }
-                    LanroLio.DLanroLioEvents_SinkHelper sinkHelper = new
-                        LanroLio.DLanroLioEvents_SinkHelper();
+                    global::LanroLio.DLanroLioEvents_SinkHelper sinkHelper = new
+                        global::LanroLio.DLanroLioEvents_SinkHelper();
                     int cookie = 0;
                     m_ConnectionPoint.Advise(sinkHelper, out cookie);
                     sinkHelper.m_dwCookie = cookie;
@@ -835,12 +835,12 @@ namespace LanroLio
                 {
                     int index = 0;
                     int count = m_aEventSinkHelpers.Count;
-                    LanroLio.DLanroLioEvents_SinkHelper sinkHelper = null;
+                    global::LanroLio.DLanroLioEvents_SinkHelper sinkHelper = null;
                     for (
                     ; (index < count); index = (index + 1)
                     )
                     {
-                        sinkHelper = ((LanroLio.DLanroLioEvents_SinkHelper)(m_aEventSinkHelpers[index]));
+                        sinkHelper = ((global::LanroLio.DLanroLioEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((sinkHelper.m_ActiveDocChangeNotifyDelegate != null) && (sinkHelper.
                             m_ActiveDocChangeNotifyDelegate.Equals(handler) & true)))
                         {
@@ -875,8 +875,8 @@ namespace LanroLio
                     {
                         Init();
                     }
-                    LanroLio.DLanroLioEvents_SinkHelper sinkHelper = new
-                        LanroLio.DLanroLioEvents_SinkHelper();
+                    global::LanroLio.DLanroLioEvents_SinkHelper sinkHelper = new
+                        global::LanroLio.DLanroLioEvents_SinkHelper();
                     int cookie = 0;
                     m_ConnectionPoint.Advise(sinkHelper, out cookie);
                     sinkHelper.m_dwCookie = cookie;
@@ -900,12 +900,12 @@ namespace LanroLio
                 {
                     int index = 0;
                     int count = m_aEventSinkHelpers.Count;
-                    LanroLio.DLanroLioEvents_SinkHelper sinkHelper = null;
+                    global::LanroLio.DLanroLioEvents_SinkHelper sinkHelper = null;
                     for (
                     ; (index < count); index = (index + 1)
                     )
                     {
-                        sinkHelper = ((LanroLio.DLanroLioEvents_SinkHelper)(m_aEventSinkHelpers[index]));
+                        sinkHelper = ((global::LanroLio.DLanroLioEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((sinkHelper.m_DestroyNotifyDelegate != null) && (sinkHelper.m_DestroyNotifyDelegate.
                             Equals(handler) & true)))
                         {
@@ -940,8 +940,8 @@ namespace LanroLio
                     {
                         Init();
                     }
-                    LanroLio.DLanroLioEvents_SinkHelper sinkHelper = new
-                        LanroLio.DLanroLioEvents_SinkHelper();
+                    global::LanroLio.DLanroLioEvents_SinkHelper sinkHelper = new
+                        global::LanroLio.DLanroLioEvents_SinkHelper();
                     int cookie = 0;
                     m_ConnectionPoint.Advise(sinkHelper, out cookie);
                     sinkHelper.m_dwCookie = cookie;
@@ -965,12 +965,12 @@ namespace LanroLio
                 {
                     int index = 0;
                     int count = m_aEventSinkHelpers.Count;
-                    LanroLio.DLanroLioEvents_SinkHelper sinkHelper = null;
+                    global::LanroLio.DLanroLioEvents_SinkHelper sinkHelper = null;
                     for (
                     ; (index < count); index = (index + 1)
                     )
                     {
-                        sinkHelper = ((LanroLio.DLanroLioEvents_SinkHelper)(m_aEventSinkHelpers[index]));
+                        sinkHelper = ((global::LanroLio.DLanroLioEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((sinkHelper.m_FileNewNotifyDelegate != null) && (sinkHelper.m_FileNewNotifyDelegate.
                             Equals(handler) & true)))
                         {
@@ -1005,8 +1005,8 @@ namespace LanroLio
                     {
                         Init();
                     }
-                    LanroLio.DLanroLioEvents_SinkHelper sinkHelper = new
-                        LanroLio.DLanroLioEvents_SinkHelper();
+                    global::LanroLio.DLanroLioEvents_SinkHelper sinkHelper = new
+                        global::LanroLio.DLanroLioEvents_SinkHelper();
                     int cookie = 0;
                     m_ConnectionPoint.Advise(sinkHelper, out cookie);
                     sinkHelper.m_dwCookie = cookie;
@@ -1030,12 +1030,12 @@ namespace LanroLio
                 {
                     int index = 0;
                     int count = m_aEventSinkHelpers.Count;
-                    LanroLio.DLanroLioEvents_SinkHelper sinkHelper = null;
+                    global::LanroLio.DLanroLioEvents_SinkHelper sinkHelper = null;
                     for (
                     ; (index < count); index = (index + 1)
                     )
                     {
-                        sinkHelper = ((LanroLio.DLanroLioEvents_SinkHelper)(m_aEventSinkHelpers[index]));
+                        sinkHelper = ((global::LanroLio.DLanroLioEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((sinkHelper.m_FileOpenNotifyDelegate != null) && (sinkHelper.m_FileOpenNotifyDelegate.
                             Equals(handler) & true)))
                         {

@@ -1229,6 +1229,13 @@ namespace LanroLio
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         string IGetMaterialDatabases(
             [System.Runtime.InteropServices.InAttribute()] int count);
+
+        object ActiveDoc
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+            get;
+        }
     }
 }
 #pragma warning restore 1591

@@ -29,7 +29,7 @@ namespace LanroLio
         /// </return>
         [DispId(2)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        LanroLio.CustomSymbol IGetNext();
+        global::LanroLio.CustomSymbol IGetNext();
         /// <summary>
         ///    Represents a Visual Basic .NET method declaration that serves as a wrapper
         ///    around the COM object's GetTextCount method.
@@ -280,7 +280,7 @@ namespace LanroLio
         /// </return>
         [DispId(0x18)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        LanroLio.sketch IGetSketch();
+        global::LanroLio.sketch IGetSketch();
         /// <summary>
         ///    Represents a Visual Basic .NET method declaration that serves as a wrapper
         ///    around the COM object's GetSketchPosition method.
@@ -406,7 +406,7 @@ namespace LanroLio
         /// </return>
         [DispId(0x23)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        LanroLio.Annotation IGetAnnotation();
+        global::LanroLio.Annotation IGetAnnotation();
         /// <summary>
         ///    Represents a Visual Basic .NET method declaration that serves as a wrapper
         ///    around the COM object's GetText method.
@@ -492,6 +492,6 @@ namespace LanroLio
         /// </return>
         [DispId(0x2e)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        LanroLio.note IGetNotes([In] int count);
+        global::LanroLio.note IGetNotes([In] int count);
     }
 }

@@ -19,7 +19,7 @@ namespace LanroLio
         /// </return>
         [DispId(1)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        LanroLio.DatumOrigin GetNext();
+        global::LanroLio.DatumOrigin GetNext();
         /// <summary>
         ///    Represents a Visual Basic .NET method declaration that serves as a wrapper
         ///    around the COM object's GetAnnotation method.
@@ -29,7 +29,7 @@ namespace LanroLio
         /// </return>
         [DispId(2)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        LanroLio.Annotation GetAnnotation();
+        global::LanroLio.Annotation GetAnnotation();
         /// <summary>
         ///    Represents a Visual Basic .NET method declaration that serves as a wrapper
         ///    around the COM object's Reattach method.

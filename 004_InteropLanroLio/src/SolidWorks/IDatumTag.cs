@@ -29,7 +29,7 @@ namespace LanroLio
         /// </return>
         [DispId(2)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        LanroLio.DatumTag IGetNext();
+        global::LanroLio.DatumTag IGetNext();
         /// <summary>
         ///    Represents a Visual Basic .NET method declaration that serves as a wrapper
         ///    around the COM object's GetTextCount method.
@@ -272,7 +272,7 @@ namespace LanroLio
         /// </return>
         [DispId(0x18)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        LanroLio.Annotation IGetAnnotation();
+        global::LanroLio.Annotation IGetAnnotation();
         /// <summary>
         ///    Represents a Visual Basic .NET method declaration that serves as a wrapper
         ///    around the COM object's GetLabel method.

@@ -858,5 +858,44 @@ namespace LanroLio
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.BStr)]
 		public virtual extern string IGetMaterialDatabases([In()] int count);
+
+		public virtual extern object ActiveDoc
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.IDispatch)]
+			get;
+		}
+
+		public virtual extern event DLanroLioEvents_EndTranslationNotifyEventHandler EndTranslationNotify;
+
+		public virtual extern event DLanroLioEvents_BeginTranslationNotifyEventHandler BeginTranslationNotify;
+
+		public virtual extern event DLanroLioEvents_PromptForFilenameNotifyEventHandler PromptForFilenameNotify;
+
+		public virtual extern event DLanroLioEvents_ReferenceNotFoundNotifyEventHandler ReferenceNotFoundNotify;
+
+		public virtual extern event DLanroLioEvents_FileOpenNotify2EventHandler FileOpenNotify2;
+
+		public virtual extern event DLanroLioEvents_FileNewNotify2EventHandler FileNewNotify2;
+
+		public virtual extern event DLanroLioEvents_DocumentLoadNotifyEventHandler DocumentLoadNotify;
+
+		public virtual extern event DLanroLioEvents_DocumentConversionNotifyEventHandler DocumentConversionNotify;
+
+		public virtual extern event DLanroLioEvents_LightSheetCreateNotifyEventHandler LightSheetCreateNotify;
+
+		public virtual extern event DLanroLioEvents_NonNativeFileOpenNotifyEventHandler NonNativeFileOpenNotify;
+
+		public virtual extern event DLanroLioEvents_PropertySheetCreateNotifyEventHandler PropertySheetCreateNotify;
+
+		public virtual extern event DLanroLioEvents_ActiveModelDocChangeNotifyEventHandler ActiveModelDocChangeNotify;
+
+		public virtual extern event DLanroLioEvents_ActiveDocChangeNotifyEventHandler ActiveDocChangeNotify;
+
+		public virtual extern event DLanroLioEvents_DestroyNotifyEventHandler DestroyNotify;
+
+		public virtual extern event DLanroLioEvents_FileNewNotifyEventHandler FileNewNotify;
+
+		public virtual extern event DLanroLioEvents_FileOpenNotifyEventHandler FileOpenNotify;
 	}
 }

@@ -29,7 +29,7 @@ namespace LanroLio
         object Body();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x38)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        LanroLio.Body IBodyObject();
+        global::LanroLio.Body IBodyObject();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(8), TypeLibFunc((short) 0x40)]
         void Dummy18();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(9)]
@@ -49,7 +49,7 @@ namespace LanroLio
         object GetProcessedBody();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x39)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        LanroLio.Body IGetProcessedBody();
+        global::LanroLio.Body IGetProcessedBody();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(15)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object GetPartBox([In] bool noConversion);
@@ -58,7 +58,7 @@ namespace LanroLio
         object CreateNewBody();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x3a)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        LanroLio.Body ICreateNewBody();
+        global::LanroLio.Body ICreateNewBody();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x11)]
         void EditRebuild();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x12), TypeLibFunc((short) 0x40)]
@@ -131,7 +131,7 @@ namespace LanroLio
         object GetProcessedBodyWithSelFace();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x3b)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        LanroLio.Body IGetProcessedBodyWithSelFace();
+        global::LanroLio.Body IGetProcessedBodyWithSelFace();
         [DispId(0x33), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object GetTessTriStrips([In] bool noConversion);
@@ -201,13 +201,13 @@ namespace LanroLio
         object CreateFeatureFromBody([In, MarshalAs(UnmanagedType.IDispatch)] object Body);
         [DispId(0x55), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        feature ICreateFeatureFromBody([In, MarshalAs(UnmanagedType.Interface)] LanroLio.Body Body);
+        feature ICreateFeatureFromBody([In, MarshalAs(UnmanagedType.Interface)] global::LanroLio.Body Body);
         [DispId(0x56), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.IDispatch)]
         object CreateFeatureFromBody2([In, MarshalAs(UnmanagedType.IDispatch)] object Body, [In] bool makeRefSurface);
         [DispId(0x57), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        feature ICreateFeatureFromBody2([In, MarshalAs(UnmanagedType.Interface)] LanroLio.Body Body, [In] bool makeRefSurface);
+        feature ICreateFeatureFromBody2([In, MarshalAs(UnmanagedType.Interface)] global::LanroLio.Body Body, [In] bool makeRefSurface);
         [DispId(0x58), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         int ImportDiagnosis([In] bool closeAllGaps, [In] bool removeFaces, [In] bool fixFaces, [In] int options);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x59)]
@@ -240,7 +240,7 @@ namespace LanroLio
         object CreateFeatureFromBody3([In, MarshalAs(UnmanagedType.IDispatch)] object Body, [In] bool makeRefSurface, [In] int options);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(100)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        feature ICreateFeatureFromBody3([In, MarshalAs(UnmanagedType.Interface)] LanroLio.Body Body, [In] bool makeRefSurface, [In] int options);
+        feature ICreateFeatureFromBody3([In, MarshalAs(UnmanagedType.Interface)] global::LanroLio.Body Body, [In] bool makeRefSurface, [In] int options);
         [DispId(0x65), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.IDispatch)]
         object GetMateReferenceEntity();
@@ -252,30 +252,30 @@ namespace LanroLio
         [return: MarshalAs(UnmanagedType.Struct)]
         object CreateSurfaceFeatureFromBody([In, MarshalAs(UnmanagedType.IDispatch)] object Body, [In] int options);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x69)]
-        int ICreateSurfaceFeatureFromBodyCount([In, MarshalAs(UnmanagedType.Interface)] LanroLio.Body Body, [In] int options);
+        int ICreateSurfaceFeatureFromBodyCount([In, MarshalAs(UnmanagedType.Interface)] global::LanroLio.Body Body, [In] int options);
         [DispId(0x6a), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
         feature ICreateSurfaceFeatureFromBody();
         [DispId(0x6b), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        LanroLio.body2 IBodyObject2();
+        global::LanroLio.body2 IBodyObject2();
         [DispId(0x6c), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        LanroLio.body2 IGetProcessedBody2();
+        global::LanroLio.body2 IGetProcessedBody2();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x6d)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        LanroLio.body2 ICreateNewBody2();
+        global::LanroLio.body2 ICreateNewBody2();
         [DispId(110), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        LanroLio.body2 IGetProcessedBodyWithSelFace2();
+        global::LanroLio.body2 IGetProcessedBodyWithSelFace2();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x6f)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        LanroLio.body2 IGetSectionedBody2([In, MarshalAs(UnmanagedType.Interface)] ModelView viewIn);
+        global::LanroLio.body2 IGetSectionedBody2([In, MarshalAs(UnmanagedType.Interface)] ModelView viewIn);
         [DispId(0x70), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        feature ICreateFeatureFromBody4([In, MarshalAs(UnmanagedType.Interface)] LanroLio.body2 Body, [In] bool makeRefSurface, [In] int options);
+        feature ICreateFeatureFromBody4([In, MarshalAs(UnmanagedType.Interface)] global::LanroLio.body2 Body, [In] bool makeRefSurface, [In] int options);
         [DispId(0x71), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        int ICreateSurfaceFeatureFromBodyCount2([In, MarshalAs(UnmanagedType.Interface)] LanroLio.body2 Body, [In] int options);
+        int ICreateSurfaceFeatureFromBodyCount2([In, MarshalAs(UnmanagedType.Interface)] global::LanroLio.body2 Body, [In] int options);
         [DispId(0x72), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
         EnumBodies2 EnumRelatedBodies2();
@@ -316,7 +316,7 @@ namespace LanroLio
         [DispId(0x81), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         bool InsertCombineFeature([In] int operationType, [In, MarshalAs(UnmanagedType.IDispatch)] object mainBody, [In, MarshalAs(UnmanagedType.Struct)] object toolVar);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(130)]
-        bool IInsertCombineFeature([In] int operationType, [In, MarshalAs(UnmanagedType.Interface)] LanroLio.body2 mainBody, [In] int toolsCount, [In, MarshalAs(UnmanagedType.Interface)] ref LanroLio.body2 toolsArr);
+        bool IInsertCombineFeature([In] int operationType, [In, MarshalAs(UnmanagedType.Interface)] global::LanroLio.body2 mainBody, [In] int toolsCount, [In, MarshalAs(UnmanagedType.Interface)] ref global::LanroLio.body2 toolsArr);
         [DispId(0x83), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
         EnumBodies2 EnumBodies3([In] int bodyType, [In] bool bVisibleOnly);

@@ -3,7 +3,7 @@ namespace LanroLio {
   [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
   [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
   [System.Runtime.InteropServices.Guid("83A33DB8-27C5-11CE-BFD4-00400513BB57")]
-  public class DetailingDefaultsClass : LanroLio.IDetailingDefaults, LanroLio.DetailingDefaults {
+  public class DetailingDefaultsClass : global::LanroLio.IDetailingDefaults, global::LanroLio.DetailingDefaults {
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispId(1)]
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
@@ -18,13 +18,13 @@ namespace LanroLio {
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispId(4)]
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-    public virtual extern LanroLio.textFormat IGetTextFormat();
+    public virtual extern global::LanroLio.textFormat IGetTextFormat();
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispId(5)]
     public virtual extern void SetTextFormat([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object textFormat);
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispId(6)]
-    public virtual extern void ISetTextFormat([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]  LanroLio.textFormat textFormat);
+    public virtual extern void ISetTextFormat([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]  global::LanroLio.textFormat textFormat);
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispId(7)]
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
@@ -32,13 +32,13 @@ namespace LanroLio {
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispId(8)]
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-    public virtual extern LanroLio.textFormat IGetDimensionTextFormat();
+    public virtual extern global::LanroLio.textFormat IGetDimensionTextFormat();
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispId(9)]
     public virtual extern void SetDimensionTextFormat([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object textFormat);
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispId(10)]
-    public virtual extern void ISetDimensionTextFormat([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]  LanroLio.textFormat textFormat);
+    public virtual extern void ISetDimensionTextFormat([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]  global::LanroLio.textFormat textFormat);
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispId(11)]
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
@@ -46,13 +46,13 @@ namespace LanroLio {
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispId(12)]
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-    public virtual extern LanroLio.textFormat IGetSectionTextFormat();
+    public virtual extern global::LanroLio.textFormat IGetSectionTextFormat();
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispId(13)]
     public virtual extern void SetSectionTextFormat([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object textFormat);
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispId(14)]
-    public virtual extern void ISetSectionTextFormat([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]  LanroLio.textFormat textFormat);
+    public virtual extern void ISetSectionTextFormat([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]  global::LanroLio.textFormat textFormat);
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispId(15)]
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
@@ -60,13 +60,13 @@ namespace LanroLio {
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispId(16)]
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-    public virtual extern LanroLio.textFormat IGetDetailTextFormat();
+    public virtual extern global::LanroLio.textFormat IGetDetailTextFormat();
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispId(17)]
     public virtual extern void SetDetailTextFormat([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object textFormat);
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispId(18)]
-    public virtual extern void ISetDetailTextFormat([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]  LanroLio.textFormat textFormat);
+    public virtual extern void ISetDetailTextFormat([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]  global::LanroLio.textFormat textFormat);
   } // class DetailingDefaultsClass
 } // namespace LanroLio
 namespace LanroLio {
@@ -74,19 +74,19 @@ namespace LanroLio {
   [System.Runtime.InteropServices.Guid("83A33D39-27C5-11CE-BFD4-00400513BB57")]
   [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
   [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
-  public class DimensionClass : LanroLio.IDimension, LanroLio.Dimension {
+  public class DimensionClass : global::LanroLio.IDimension, global::LanroLio.Dimension {
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispId(3)]
     public virtual extern double GetUserValueIn([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object doc);
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispId(4)]
-    public virtual extern double IGetUserValueIn([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]  LanroLio.modelDoc doc);
+    public virtual extern double IGetUserValueIn([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]  global::LanroLio.modelDoc doc);
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispId(5)]
     public virtual extern void SetUserValueIn([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object doc, [System.Runtime.InteropServices.In()] double newValue);
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispId(6)]
-    public virtual extern void ISetUserValueIn([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]  LanroLio.modelDoc doc, [System.Runtime.InteropServices.In()] double newValue);
+    public virtual extern void ISetUserValueIn([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]  global::LanroLio.modelDoc doc, [System.Runtime.InteropServices.In()] double newValue);
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispId(8)]
     public virtual extern int GetToleranceType();
@@ -137,7 +137,7 @@ namespace LanroLio {
     public virtual extern int SetUserValueIn2([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object doc, [System.Runtime.InteropServices.In()] double newValue, [System.Runtime.InteropServices.In()] int whichConfigurations);
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispId(26)]
-    public virtual extern int ISetUserValueIn2([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]  LanroLio.modelDoc doc, [System.Runtime.InteropServices.In()] double newValue, [System.Runtime.InteropServices.In()] int whichConfigurations);
+    public virtual extern int ISetUserValueIn2([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]  global::LanroLio.modelDoc doc, [System.Runtime.InteropServices.In()] double newValue, [System.Runtime.InteropServices.In()] int whichConfigurations);
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispId(27)]
     public virtual extern int GetArcEndCondition([System.Runtime.InteropServices.In()] int index);
@@ -152,10 +152,10 @@ namespace LanroLio {
     public virtual extern double GetSystemValue2([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string configName);
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispId(31)]
-    public virtual extern double IGetUserValueIn2([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]  LanroLio.ModelDoc2 doc);
+    public virtual extern double IGetUserValueIn2([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]  global::LanroLio.ModelDoc2 doc);
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispId(32)]
-    public virtual extern int ISetUserValueIn3([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]  LanroLio.ModelDoc2 doc, [System.Runtime.InteropServices.In()] double newValue, [System.Runtime.InteropServices.In()] int whichConfigurations);
+    public virtual extern int ISetUserValueIn3([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]  global::LanroLio.ModelDoc2 doc, [System.Runtime.InteropServices.In()] double newValue, [System.Runtime.InteropServices.In()] int whichConfigurations);
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispId(33)]
     public virtual extern int GetType();
@@ -178,10 +178,10 @@ namespace LanroLio {
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispId(42)]
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-    public virtual extern LanroLio.MathPoint IGetReferencePoints([System.Runtime.InteropServices.In()] int pointsCount);
+    public virtual extern global::LanroLio.MathPoint IGetReferencePoints([System.Runtime.InteropServices.In()] int pointsCount);
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispId(43)]
-    public virtual extern void ISetReferencePoints([System.Runtime.InteropServices.In()] int pointsCount, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]  ref LanroLio.MathPoint refPoints);
+    public virtual extern void ISetReferencePoints([System.Runtime.InteropServices.In()] int pointsCount, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]  ref global::LanroLio.MathPoint refPoints);
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispId(44)]
     public virtual extern int SetSystemValue3([System.Runtime.InteropServices.In()] double newValue, [System.Runtime.InteropServices.In()] int whichConfigurations, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object config_names);
@@ -198,6 +198,6 @@ namespace LanroLio {
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispId(48)]
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-    public virtual extern LanroLio.feature GetFeatureOwner();
+    public virtual extern global::LanroLio.feature GetFeatureOwner();
   } // class DimensionClass
 } // namespace LanroLio

@@ -4,7 +4,7 @@ namespace LanroLio
     [System.Runtime.InteropServices.GuidAttribute("83A33D74-27C5-11CE-BFD4-00400513BB57")]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
-    public class ModelerClass : LanroLio.IModeler, LanroLio.Modeler
+    public class ModelerClass : global::LanroLio.IModeler, global::LanroLio.Modeler
     {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -15,7 +15,7 @@ namespace LanroLio
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.InteropServices.DispIdAttribute(2)]
-        public virtual extern LanroLio.Body ICreateBodyFromBox([System.Runtime.InteropServices.InAttribute()] ref double boxDimArray);
+        public virtual extern global::LanroLio.Body ICreateBodyFromBox([System.Runtime.InteropServices.InAttribute()] ref double boxDimArray);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(3)]
@@ -33,7 +33,7 @@ namespace LanroLio
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.InteropServices.DispIdAttribute(6)]
-        public virtual extern LanroLio.Body IRestore([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IUnknown)] object streamIn);
+        public virtual extern global::LanroLio.Body IRestore([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IUnknown)] object streamIn);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(7)]
@@ -51,7 +51,7 @@ namespace LanroLio
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.InteropServices.DispIdAttribute(10)]
-        public virtual extern LanroLio.Body ICreateBodyFromCyl([System.Runtime.InteropServices.InAttribute()] ref double cylDimArray);
+        public virtual extern global::LanroLio.Body ICreateBodyFromCyl([System.Runtime.InteropServices.InAttribute()] ref double cylDimArray);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
@@ -61,7 +61,7 @@ namespace LanroLio
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.InteropServices.DispIdAttribute(12)]
-        public virtual extern LanroLio.Body ICreateBodyFromCone([System.Runtime.InteropServices.InAttribute()] ref double coneDimArray);
+        public virtual extern global::LanroLio.Body ICreateBodyFromCone([System.Runtime.InteropServices.InAttribute()] ref double coneDimArray);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
@@ -71,7 +71,7 @@ namespace LanroLio
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.InteropServices.DispIdAttribute(14)]
-        public virtual extern LanroLio.Body ICreateBrepBody([System.Runtime.InteropServices.InAttribute()] int type, [System.Runtime.InteropServices.InAttribute()] int nTopologies, [System.Runtime.InteropServices.InAttribute()] ref int topologies, [System.Runtime.InteropServices.InAttribute()] ref double edgeTolArray, [System.Runtime.InteropServices.InAttribute()] ref double vertexTolArray, [System.Runtime.InteropServices.InAttribute()] ref double pointArray, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ref LanroLio.Curve curveArray, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ref LanroLio.surface surfaceArray, [System.Runtime.InteropServices.InAttribute()] int nRelations, [System.Runtime.InteropServices.InAttribute()] ref int parents, [System.Runtime.InteropServices.InAttribute()] ref int Children, [System.Runtime.InteropServices.InAttribute()] ref int senses);
+        public virtual extern global::LanroLio.Body ICreateBrepBody([System.Runtime.InteropServices.InAttribute()] int type, [System.Runtime.InteropServices.InAttribute()] int nTopologies, [System.Runtime.InteropServices.InAttribute()] ref int topologies, [System.Runtime.InteropServices.InAttribute()] ref double edgeTolArray, [System.Runtime.InteropServices.InAttribute()] ref double vertexTolArray, [System.Runtime.InteropServices.InAttribute()] ref double pointArray, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ref global::LanroLio.Curve curveArray, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ref global::LanroLio.surface surfaceArray, [System.Runtime.InteropServices.InAttribute()] int nRelations, [System.Runtime.InteropServices.InAttribute()] ref int parents, [System.Runtime.InteropServices.InAttribute()] ref int Children, [System.Runtime.InteropServices.InAttribute()] ref int senses);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
@@ -81,7 +81,7 @@ namespace LanroLio
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.InteropServices.DispIdAttribute(16)]
-        public virtual extern LanroLio.surface ICreatePlanarSurface([System.Runtime.InteropServices.InAttribute()] ref double rootPoint, [System.Runtime.InteropServices.InAttribute()] ref double Normal);
+        public virtual extern global::LanroLio.surface ICreatePlanarSurface([System.Runtime.InteropServices.InAttribute()] ref double rootPoint, [System.Runtime.InteropServices.InAttribute()] ref double Normal);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
@@ -91,7 +91,7 @@ namespace LanroLio
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.InteropServices.DispIdAttribute(18)]
-        public virtual extern LanroLio.surface ICreateExtrusionSurface([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] LanroLio.Curve profileCurve, [System.Runtime.InteropServices.InAttribute()] ref double axisDirection);
+        public virtual extern global::LanroLio.surface ICreateExtrusionSurface([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] global::LanroLio.Curve profileCurve, [System.Runtime.InteropServices.InAttribute()] ref double axisDirection);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
@@ -101,7 +101,7 @@ namespace LanroLio
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.InteropServices.DispIdAttribute(20)]
-        public virtual extern LanroLio.surface ICreateRevolutionSurface([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] LanroLio.Curve profileCurve, [System.Runtime.InteropServices.InAttribute()] ref double axisPoint, [System.Runtime.InteropServices.InAttribute()] ref double axisDirection, [System.Runtime.InteropServices.InAttribute()] ref double profileEndPtParams);
+        public virtual extern global::LanroLio.surface ICreateRevolutionSurface([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] global::LanroLio.Curve profileCurve, [System.Runtime.InteropServices.InAttribute()] ref double axisPoint, [System.Runtime.InteropServices.InAttribute()] ref double axisDirection, [System.Runtime.InteropServices.InAttribute()] ref double profileEndPtParams);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
@@ -111,7 +111,7 @@ namespace LanroLio
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.InteropServices.DispIdAttribute(22)]
-        public virtual extern LanroLio.surface ICreateBsplineSurface([System.Runtime.InteropServices.InAttribute()] ref int Properties, [System.Runtime.InteropServices.InAttribute()] ref double UKnotArray, [System.Runtime.InteropServices.InAttribute()] ref double VKnotArray, [System.Runtime.InteropServices.InAttribute()] ref double ControlPointCoordArray);
+        public virtual extern global::LanroLio.surface ICreateBsplineSurface([System.Runtime.InteropServices.InAttribute()] ref int Properties, [System.Runtime.InteropServices.InAttribute()] ref double UKnotArray, [System.Runtime.InteropServices.InAttribute()] ref double VKnotArray, [System.Runtime.InteropServices.InAttribute()] ref double ControlPointCoordArray);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
@@ -121,7 +121,7 @@ namespace LanroLio
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.InteropServices.DispIdAttribute(24)]
-        public virtual extern LanroLio.surface ICreateOffsetSurface([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] LanroLio.surface surfaceIn, [System.Runtime.InteropServices.InAttribute()] double distance);
+        public virtual extern global::LanroLio.surface ICreateOffsetSurface([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] global::LanroLio.surface surfaceIn, [System.Runtime.InteropServices.InAttribute()] double distance);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
@@ -131,7 +131,7 @@ namespace LanroLio
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.InteropServices.DispIdAttribute(26)]
-        public virtual extern LanroLio.Curve ICreateLine([System.Runtime.InteropServices.InAttribute()] ref double rootPoint, [System.Runtime.InteropServices.InAttribute()] ref double Direction);
+        public virtual extern global::LanroLio.Curve ICreateLine([System.Runtime.InteropServices.InAttribute()] ref double rootPoint, [System.Runtime.InteropServices.InAttribute()] ref double Direction);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
@@ -141,7 +141,7 @@ namespace LanroLio
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.InteropServices.DispIdAttribute(28)]
-        public virtual extern LanroLio.Curve ICreateArc([System.Runtime.InteropServices.InAttribute()] ref double center, [System.Runtime.InteropServices.InAttribute()] ref double axis, [System.Runtime.InteropServices.InAttribute()] double radius, [System.Runtime.InteropServices.InAttribute()] ref double startPoint, [System.Runtime.InteropServices.InAttribute()] ref double endPoint);
+        public virtual extern global::LanroLio.Curve ICreateArc([System.Runtime.InteropServices.InAttribute()] ref double center, [System.Runtime.InteropServices.InAttribute()] ref double axis, [System.Runtime.InteropServices.InAttribute()] double radius, [System.Runtime.InteropServices.InAttribute()] ref double startPoint, [System.Runtime.InteropServices.InAttribute()] ref double endPoint);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
@@ -151,7 +151,7 @@ namespace LanroLio
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.InteropServices.DispIdAttribute(30)]
-        public virtual extern LanroLio.Curve ICreateBsplineCurve([System.Runtime.InteropServices.InAttribute()] ref int Properties, [System.Runtime.InteropServices.InAttribute()] ref double KnotArray, [System.Runtime.InteropServices.InAttribute()] ref double ControlPointCoordArray);
+        public virtual extern global::LanroLio.Curve ICreateBsplineCurve([System.Runtime.InteropServices.InAttribute()] ref int Properties, [System.Runtime.InteropServices.InAttribute()] ref double KnotArray, [System.Runtime.InteropServices.InAttribute()] ref double ControlPointCoordArray);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
@@ -161,7 +161,7 @@ namespace LanroLio
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.InteropServices.DispIdAttribute(32)]
-        public virtual extern LanroLio.Curve ICreatePCurve([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] LanroLio.surface surface, [System.Runtime.InteropServices.InAttribute()] ref int props, [System.Runtime.InteropServices.InAttribute()] ref double knots, [System.Runtime.InteropServices.InAttribute()] ref double ctrlPtCoords);
+        public virtual extern global::LanroLio.Curve ICreatePCurve([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] global::LanroLio.surface surface, [System.Runtime.InteropServices.InAttribute()] ref int props, [System.Runtime.InteropServices.InAttribute()] ref double knots, [System.Runtime.InteropServices.InAttribute()] ref double ctrlPtCoords);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
@@ -175,7 +175,7 @@ namespace LanroLio
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.InteropServices.DispIdAttribute(35)]
-        public virtual extern LanroLio.Body ICreateBodyFromFaces([System.Runtime.InteropServices.InAttribute()] int NumOfFaces, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ref LanroLio.Face faces, [System.Runtime.InteropServices.InAttribute()] bool doLocalCheck, [System.Runtime.InteropServices.InAttribute()] ref bool localCheckResult);
+        public virtual extern global::LanroLio.Body ICreateBodyFromFaces([System.Runtime.InteropServices.InAttribute()] int NumOfFaces, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ref global::LanroLio.Face faces, [System.Runtime.InteropServices.InAttribute()] bool doLocalCheck, [System.Runtime.InteropServices.InAttribute()] ref bool localCheckResult);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(36)]
@@ -183,7 +183,7 @@ namespace LanroLio
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(37)]
-        public virtual extern double IFindTwoEdgeMaxDeviation([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] LanroLio.Edge pEdge1, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] LanroLio.Edge pEdge2);
+        public virtual extern double IFindTwoEdgeMaxDeviation([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] global::LanroLio.Edge pEdge1, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] global::LanroLio.Edge pEdge2);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
@@ -193,7 +193,7 @@ namespace LanroLio
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.InteropServices.DispIdAttribute(39)]
-        public virtual extern LanroLio.surface ICreateConicalSurface([System.Runtime.InteropServices.InAttribute()] ref double center, [System.Runtime.InteropServices.InAttribute()] ref double Direction, [System.Runtime.InteropServices.InAttribute()] double radius, [System.Runtime.InteropServices.InAttribute()] double semiAngle);
+        public virtual extern global::LanroLio.surface ICreateConicalSurface([System.Runtime.InteropServices.InAttribute()] ref double center, [System.Runtime.InteropServices.InAttribute()] ref double Direction, [System.Runtime.InteropServices.InAttribute()] double radius, [System.Runtime.InteropServices.InAttribute()] double semiAngle);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
@@ -203,7 +203,7 @@ namespace LanroLio
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.InteropServices.DispIdAttribute(41)]
-        public virtual extern LanroLio.surface ICreateCylindricalSurface([System.Runtime.InteropServices.InAttribute()] ref double center, [System.Runtime.InteropServices.InAttribute()] ref double Direction, [System.Runtime.InteropServices.InAttribute()] double radius);
+        public virtual extern global::LanroLio.surface ICreateCylindricalSurface([System.Runtime.InteropServices.InAttribute()] ref double center, [System.Runtime.InteropServices.InAttribute()] ref double Direction, [System.Runtime.InteropServices.InAttribute()] double radius);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
@@ -213,7 +213,7 @@ namespace LanroLio
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.InteropServices.DispIdAttribute(43)]
-        public virtual extern LanroLio.surface ICreateSphericalSurface([System.Runtime.InteropServices.InAttribute()] ref double center, [System.Runtime.InteropServices.InAttribute()] double radius);
+        public virtual extern global::LanroLio.surface ICreateSphericalSurface([System.Runtime.InteropServices.InAttribute()] ref double center, [System.Runtime.InteropServices.InAttribute()] double radius);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
@@ -223,7 +223,7 @@ namespace LanroLio
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.InteropServices.DispIdAttribute(45)]
-        public virtual extern LanroLio.surface ICreateToroidalSurface([System.Runtime.InteropServices.InAttribute()] ref double center, [System.Runtime.InteropServices.InAttribute()] ref double axis, [System.Runtime.InteropServices.InAttribute()] ref double refDirection, [System.Runtime.InteropServices.InAttribute()] double majorRadius, [System.Runtime.InteropServices.InAttribute()] double minorRadius);
+        public virtual extern global::LanroLio.surface ICreateToroidalSurface([System.Runtime.InteropServices.InAttribute()] ref double center, [System.Runtime.InteropServices.InAttribute()] ref double axis, [System.Runtime.InteropServices.InAttribute()] ref double refDirection, [System.Runtime.InteropServices.InAttribute()] double majorRadius, [System.Runtime.InteropServices.InAttribute()] double minorRadius);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
@@ -233,7 +233,7 @@ namespace LanroLio
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.InteropServices.DispIdAttribute(47)]
-        public virtual extern LanroLio.Body ICreateBodyFromFaces2([System.Runtime.InteropServices.InAttribute()] int NumOfFaces, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ref LanroLio.Face faces, [System.Runtime.InteropServices.InAttribute()] int actionType, [System.Runtime.InteropServices.InAttribute()] bool doLocalCheck, out bool localCheckResult);
+        public virtual extern global::LanroLio.Body ICreateBodyFromFaces2([System.Runtime.InteropServices.InAttribute()] int NumOfFaces, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ref global::LanroLio.Face faces, [System.Runtime.InteropServices.InAttribute()] int actionType, [System.Runtime.InteropServices.InAttribute()] bool doLocalCheck, out bool localCheckResult);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(48)]
@@ -251,7 +251,7 @@ namespace LanroLio
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.InteropServices.DispIdAttribute(51)]
-        public virtual extern LanroLio.Body ICreateSheetFromSurface([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] LanroLio.surface surfaceIn, [System.Runtime.InteropServices.InAttribute()] ref double uvRange);
+        public virtual extern global::LanroLio.Body ICreateSheetFromSurface([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] global::LanroLio.surface surfaceIn, [System.Runtime.InteropServices.InAttribute()] ref double uvRange);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(52)]
@@ -259,11 +259,11 @@ namespace LanroLio
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(53)]
-        public virtual extern void IImprintingFaces([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] out LanroLio.Edge targetEdges, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] out LanroLio.Edge toolEdges, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] out LanroLio.Vertex targetVertices, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] out LanroLio.Vertex toolVertices);
+        public virtual extern void IImprintingFaces([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] out global::LanroLio.Edge targetEdges, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] out global::LanroLio.Edge toolEdges, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] out global::LanroLio.Vertex targetVertices, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] out global::LanroLio.Vertex toolVertices);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(54)]
-        public virtual extern bool IImprintingFacesCount([System.Runtime.InteropServices.InAttribute()] int nTargetFaces, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ref LanroLio.Face targetFaceArray, [System.Runtime.InteropServices.InAttribute()] int nToolFaces, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ref LanroLio.Face toolFaceArray, [System.Runtime.InteropServices.InAttribute()] int options, out int nTargetEdges, out int ntoolEdges, out int ntargetVertices, out int toolVertices);
+        public virtual extern bool IImprintingFacesCount([System.Runtime.InteropServices.InAttribute()] int nTargetFaces, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ref global::LanroLio.Face targetFaceArray, [System.Runtime.InteropServices.InAttribute()] int nToolFaces, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ref global::LanroLio.Face toolFaceArray, [System.Runtime.InteropServices.InAttribute()] int options, out int nTargetEdges, out int ntoolEdges, out int ntargetVertices, out int toolVertices);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
@@ -273,7 +273,7 @@ namespace LanroLio
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.InteropServices.DispIdAttribute(56)]
-        public virtual extern LanroLio.surface ICreateSweptSurface([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] LanroLio.Curve curveIn, [System.Runtime.InteropServices.InAttribute()] ref double dir);
+        public virtual extern global::LanroLio.surface ICreateSweptSurface([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] global::LanroLio.Curve curveIn, [System.Runtime.InteropServices.InAttribute()] ref double dir);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(57)]
@@ -281,7 +281,7 @@ namespace LanroLio
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(58)]
-        public virtual extern bool IReplaceSurfaces([System.Runtime.InteropServices.InAttribute()] int nFaces, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ref LanroLio.Face faceArray, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ref LanroLio.surface newSurfArray, [System.Runtime.InteropServices.InAttribute()] ref int senseArray, [System.Runtime.InteropServices.InAttribute()] double Tolerance);
+        public virtual extern bool IReplaceSurfaces([System.Runtime.InteropServices.InAttribute()] int nFaces, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ref global::LanroLio.Face faceArray, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ref global::LanroLio.surface newSurfArray, [System.Runtime.InteropServices.InAttribute()] ref int senseArray, [System.Runtime.InteropServices.InAttribute()] double Tolerance);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
@@ -290,12 +290,12 @@ namespace LanroLio
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(60)]
-        public virtual extern int ISplitFaceOnParamCount([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] LanroLio.Face facedisp, [System.Runtime.InteropServices.InAttribute()] int UVFlag, [System.Runtime.InteropServices.InAttribute()] double Parameter, out bool status);
+        public virtual extern int ISplitFaceOnParamCount([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] global::LanroLio.Face facedisp, [System.Runtime.InteropServices.InAttribute()] int UVFlag, [System.Runtime.InteropServices.InAttribute()] double Parameter, out bool status);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.InteropServices.DispIdAttribute(61)]
-        public virtual extern LanroLio.Face ISplitFaceOnParam();
+        public virtual extern global::LanroLio.Face ISplitFaceOnParam();
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(62)]
@@ -303,11 +303,11 @@ namespace LanroLio
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(63)]
-        public virtual extern bool ICheckInterferenceCount([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] LanroLio.Body body1, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] LanroLio.Body body2, [System.Runtime.InteropServices.InAttribute()] bool coincidentInterference, out int body1InterferedFaceCount, out int body2InterferedFaceCount, out int intersectedBodyCount);
+        public virtual extern bool ICheckInterferenceCount([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] global::LanroLio.Body body1, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] global::LanroLio.Body body2, [System.Runtime.InteropServices.InAttribute()] bool coincidentInterference, out int body1InterferedFaceCount, out int body2InterferedFaceCount, out int intersectedBodyCount);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(64)]
-        public virtual extern void ICheckInterference([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] out LanroLio.Face body1InterferedFaceArray, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] out LanroLio.Face body2InterferedFaceArray, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] out LanroLio.Body intersectedBodyArray);
+        public virtual extern void ICheckInterference([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] out global::LanroLio.Face body1InterferedFaceArray, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] out global::LanroLio.Face body2InterferedFaceArray, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] out global::LanroLio.Body intersectedBodyArray);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
@@ -317,7 +317,7 @@ namespace LanroLio
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.InteropServices.DispIdAttribute(66)]
-        public virtual extern LanroLio.surface ICreateRuledSurface([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] LanroLio.Curve curve1In, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] LanroLio.Curve curve2In, [System.Runtime.InteropServices.InAttribute()] ref double apex);
+        public virtual extern global::LanroLio.surface ICreateRuledSurface([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] global::LanroLio.Curve curve1In, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] global::LanroLio.Curve curve2In, [System.Runtime.InteropServices.InAttribute()] ref double apex);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
@@ -327,7 +327,7 @@ namespace LanroLio
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.InteropServices.DispIdAttribute(68)]
-        public virtual extern LanroLio.surface ICreateCylindricalSurface2([System.Runtime.InteropServices.InAttribute()] ref double center, [System.Runtime.InteropServices.InAttribute()] ref double Direction, [System.Runtime.InteropServices.InAttribute()] ref double refDirection, [System.Runtime.InteropServices.InAttribute()] double radius);
+        public virtual extern global::LanroLio.surface ICreateCylindricalSurface2([System.Runtime.InteropServices.InAttribute()] ref double center, [System.Runtime.InteropServices.InAttribute()] ref double Direction, [System.Runtime.InteropServices.InAttribute()] ref double refDirection, [System.Runtime.InteropServices.InAttribute()] double radius);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
@@ -337,67 +337,67 @@ namespace LanroLio
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.InteropServices.DispIdAttribute(70)]
-        public virtual extern LanroLio.surface ICreateSphericalSurface2([System.Runtime.InteropServices.InAttribute()] ref double center, [System.Runtime.InteropServices.InAttribute()] ref double axis, [System.Runtime.InteropServices.InAttribute()] ref double refDir, [System.Runtime.InteropServices.InAttribute()] double radius);
+        public virtual extern global::LanroLio.surface ICreateSphericalSurface2([System.Runtime.InteropServices.InAttribute()] ref double center, [System.Runtime.InteropServices.InAttribute()] ref double axis, [System.Runtime.InteropServices.InAttribute()] ref double refDir, [System.Runtime.InteropServices.InAttribute()] double radius);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.InteropServices.DispIdAttribute(71)]
-        public virtual extern LanroLio.body2 ICreateBodyFromBox2([System.Runtime.InteropServices.InAttribute()] ref double boxDimArray);
+        public virtual extern global::LanroLio.body2 ICreateBodyFromBox2([System.Runtime.InteropServices.InAttribute()] ref double boxDimArray);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.InteropServices.DispIdAttribute(72)]
-        public virtual extern LanroLio.body2 IRestore2([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IUnknown)] object streamIn);
+        public virtual extern global::LanroLio.body2 IRestore2([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IUnknown)] object streamIn);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.InteropServices.DispIdAttribute(73)]
-        public virtual extern LanroLio.body2 ICreateBodyFromCyl2([System.Runtime.InteropServices.InAttribute()] ref double cylDimArray);
+        public virtual extern global::LanroLio.body2 ICreateBodyFromCyl2([System.Runtime.InteropServices.InAttribute()] ref double cylDimArray);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.InteropServices.DispIdAttribute(74)]
-        public virtual extern LanroLio.body2 ICreateBodyFromCone2([System.Runtime.InteropServices.InAttribute()] ref double coneDimArray);
+        public virtual extern global::LanroLio.body2 ICreateBodyFromCone2([System.Runtime.InteropServices.InAttribute()] ref double coneDimArray);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.InteropServices.DispIdAttribute(75)]
-        public virtual extern LanroLio.body2 ICreateBrepBody2([System.Runtime.InteropServices.InAttribute()] int type, [System.Runtime.InteropServices.InAttribute()] int nTopologies, [System.Runtime.InteropServices.InAttribute()] ref int topologies, [System.Runtime.InteropServices.InAttribute()] ref double edgeTolArray, [System.Runtime.InteropServices.InAttribute()] ref double vertexTolArray, [System.Runtime.InteropServices.InAttribute()] ref double pointArray, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ref LanroLio.Curve curveArray, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ref LanroLio.surface surfaceArray, [System.Runtime.InteropServices.InAttribute()] int nRelations, [System.Runtime.InteropServices.InAttribute()] ref int parents, [System.Runtime.InteropServices.InAttribute()] ref int Children, [System.Runtime.InteropServices.InAttribute()] ref int senses);
+        public virtual extern global::LanroLio.body2 ICreateBrepBody2([System.Runtime.InteropServices.InAttribute()] int type, [System.Runtime.InteropServices.InAttribute()] int nTopologies, [System.Runtime.InteropServices.InAttribute()] ref int topologies, [System.Runtime.InteropServices.InAttribute()] ref double edgeTolArray, [System.Runtime.InteropServices.InAttribute()] ref double vertexTolArray, [System.Runtime.InteropServices.InAttribute()] ref double pointArray, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ref global::LanroLio.Curve curveArray, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ref global::LanroLio.surface surfaceArray, [System.Runtime.InteropServices.InAttribute()] int nRelations, [System.Runtime.InteropServices.InAttribute()] ref int parents, [System.Runtime.InteropServices.InAttribute()] ref int Children, [System.Runtime.InteropServices.InAttribute()] ref int senses);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.InteropServices.DispIdAttribute(76)]
-        public virtual extern LanroLio.body2 ICreateSheetFromSurface2([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] LanroLio.surface surfaceIn, [System.Runtime.InteropServices.InAttribute()] ref double uvRange);
+        public virtual extern global::LanroLio.body2 ICreateSheetFromSurface2([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] global::LanroLio.surface surfaceIn, [System.Runtime.InteropServices.InAttribute()] ref double uvRange);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(77)]
-        public virtual extern bool ICheckInterferenceCount2([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] LanroLio.body2 body1, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] LanroLio.body2 body2, [System.Runtime.InteropServices.InAttribute()] bool coincidentInterference, out int body1InterferedFaceCount, out int body2InterferedFaceCount, out int intersectedBodyCount);
+        public virtual extern bool ICheckInterferenceCount2([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] global::LanroLio.body2 body1, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] global::LanroLio.body2 body2, [System.Runtime.InteropServices.InAttribute()] bool coincidentInterference, out int body1InterferedFaceCount, out int body2InterferedFaceCount, out int intersectedBodyCount);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.InteropServices.DispIdAttribute(78)]
-        public virtual extern LanroLio.body2 ICreateBodyFromFaces3([System.Runtime.InteropServices.InAttribute()] int NumOfFaces, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ref LanroLio.face2 faces, [System.Runtime.InteropServices.InAttribute()] int actionType, [System.Runtime.InteropServices.InAttribute()] bool doLocalCheck, out bool localCheckResult);
+        public virtual extern global::LanroLio.body2 ICreateBodyFromFaces3([System.Runtime.InteropServices.InAttribute()] int NumOfFaces, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ref global::LanroLio.face2 faces, [System.Runtime.InteropServices.InAttribute()] int actionType, [System.Runtime.InteropServices.InAttribute()] bool doLocalCheck, out bool localCheckResult);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(79)]
-        public virtual extern bool IImprintingFacesCount2([System.Runtime.InteropServices.InAttribute()] int nTargetFaces, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ref LanroLio.face2 targetFaceArray, [System.Runtime.InteropServices.InAttribute()] int nToolFaces, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ref LanroLio.face2 toolFaceArray, [System.Runtime.InteropServices.InAttribute()] int options, out int nTargetEdges, out int ntoolEdges, out int ntargetVertices, out int toolVertices);
+        public virtual extern bool IImprintingFacesCount2([System.Runtime.InteropServices.InAttribute()] int nTargetFaces, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ref global::LanroLio.face2 targetFaceArray, [System.Runtime.InteropServices.InAttribute()] int nToolFaces, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ref global::LanroLio.face2 toolFaceArray, [System.Runtime.InteropServices.InAttribute()] int options, out int nTargetEdges, out int ntoolEdges, out int ntargetVertices, out int toolVertices);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(80)]
-        public virtual extern bool IReplaceSurfaces2([System.Runtime.InteropServices.InAttribute()] int nFaces, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ref LanroLio.face2 faceArray, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ref LanroLio.surface newSurfArray, [System.Runtime.InteropServices.InAttribute()] ref int senseArray, [System.Runtime.InteropServices.InAttribute()] double Tolerance);
+        public virtual extern bool IReplaceSurfaces2([System.Runtime.InteropServices.InAttribute()] int nFaces, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ref global::LanroLio.face2 faceArray, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ref global::LanroLio.surface newSurfArray, [System.Runtime.InteropServices.InAttribute()] ref int senseArray, [System.Runtime.InteropServices.InAttribute()] double Tolerance);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(81)]
-        public virtual extern int ISplitFaceOnParamCount2([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] LanroLio.face2 facedisp, [System.Runtime.InteropServices.InAttribute()] int UVFlag, [System.Runtime.InteropServices.InAttribute()] double Parameter, out bool status);
+        public virtual extern int ISplitFaceOnParamCount2([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] global::LanroLio.face2 facedisp, [System.Runtime.InteropServices.InAttribute()] int UVFlag, [System.Runtime.InteropServices.InAttribute()] double Parameter, out bool status);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.InteropServices.DispIdAttribute(82)]
-        public virtual extern LanroLio.face2 ISplitFaceOnParam2();
+        public virtual extern global::LanroLio.face2 ISplitFaceOnParam2();
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(83)]
-        public virtual extern void ICheckInterference2([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] out LanroLio.face2 body1InterferedFaceArray, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] out LanroLio.face2 body2InterferedFaceArray, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] out LanroLio.body2 intersectedBodyArray);
+        public virtual extern void ICheckInterference2([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] out global::LanroLio.face2 body1InterferedFaceArray, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] out global::LanroLio.face2 body2InterferedFaceArray, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] out global::LanroLio.body2 intersectedBodyArray);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
@@ -407,7 +407,7 @@ namespace LanroLio
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.InteropServices.DispIdAttribute(85)]
-        public virtual extern LanroLio.surface ICreatePlanarSurface2([System.Runtime.InteropServices.InAttribute()] ref double rootPoint, [System.Runtime.InteropServices.InAttribute()] ref double Normal, [System.Runtime.InteropServices.InAttribute()] ref double Ref);
+        public virtual extern global::LanroLio.surface ICreatePlanarSurface2([System.Runtime.InteropServices.InAttribute()] ref double rootPoint, [System.Runtime.InteropServices.InAttribute()] ref double Normal, [System.Runtime.InteropServices.InAttribute()] ref double Ref);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
@@ -417,7 +417,7 @@ namespace LanroLio
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.InteropServices.DispIdAttribute(87)]
-        public virtual extern LanroLio.surface ICreateConicalSurface2([System.Runtime.InteropServices.InAttribute()] ref double center, [System.Runtime.InteropServices.InAttribute()] ref double Direction, [System.Runtime.InteropServices.InAttribute()] ref double refDirection, [System.Runtime.InteropServices.InAttribute()] double radius, [System.Runtime.InteropServices.InAttribute()] double semiAngle);
+        public virtual extern global::LanroLio.surface ICreateConicalSurface2([System.Runtime.InteropServices.InAttribute()] ref double center, [System.Runtime.InteropServices.InAttribute()] ref double Direction, [System.Runtime.InteropServices.InAttribute()] ref double refDirection, [System.Runtime.InteropServices.InAttribute()] double radius, [System.Runtime.InteropServices.InAttribute()] double semiAngle);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(88)]
@@ -425,7 +425,7 @@ namespace LanroLio
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(89)]
-        public virtual extern int ICopyWizardHole([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] LanroLio.feature sourceHole, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] LanroLio.feature destinationHole, [System.Runtime.InteropServices.InAttribute()] bool rebuildOwner);
+        public virtual extern int ICopyWizardHole([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] global::LanroLio.feature sourceHole, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] global::LanroLio.feature destinationHole, [System.Runtime.InteropServices.InAttribute()] bool rebuildOwner);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(90)]
@@ -433,17 +433,17 @@ namespace LanroLio
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(91)]
-        public virtual extern bool IDeleteFacesFromSheetBody([System.Runtime.InteropServices.InAttribute()] int count, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ref LanroLio.face2 faceVar);
+        public virtual extern bool IDeleteFacesFromSheetBody([System.Runtime.InteropServices.InAttribute()] int count, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ref global::LanroLio.face2 faceVar);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.InteropServices.DispIdAttribute(92)]
-        public virtual extern LanroLio.body2 CreateWireBody([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] object entVar, [System.Runtime.InteropServices.InAttribute()] int option);
+        public virtual extern global::LanroLio.body2 CreateWireBody([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] object entVar, [System.Runtime.InteropServices.InAttribute()] int option);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.InteropServices.DispIdAttribute(93)]
-        public virtual extern LanroLio.body2 ICreateWireBody([System.Runtime.InteropServices.InAttribute()] int count, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)] ref object entArr, [System.Runtime.InteropServices.InAttribute()] int option);
+        public virtual extern global::LanroLio.body2 ICreateWireBody([System.Runtime.InteropServices.InAttribute()] int count, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)] ref object entArr, [System.Runtime.InteropServices.InAttribute()] int option);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
@@ -453,6 +453,6 @@ namespace LanroLio
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.InteropServices.DispIdAttribute(95)]
-        public virtual extern LanroLio.body2 ICreateBrepBody3([System.Runtime.InteropServices.InAttribute()] int type, [System.Runtime.InteropServices.InAttribute()] int nTopologies, [System.Runtime.InteropServices.InAttribute()] ref int topologies, [System.Runtime.InteropServices.InAttribute()] ref double edgeTolArray, [System.Runtime.InteropServices.InAttribute()] ref double vertexTolArray, [System.Runtime.InteropServices.InAttribute()] ref double pointArray, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ref LanroLio.Curve curveArra1, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ref LanroLio.surface curveSurfaceArray1, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ref LanroLio.Curve curveArray2, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ref LanroLio.surface curveSurfaceArray2, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ref LanroLio.surface surfaceArray, [System.Runtime.InteropServices.InAttribute()] int nRelations, [System.Runtime.InteropServices.InAttribute()] ref int parents, [System.Runtime.InteropServices.InAttribute()] ref int Children, [System.Runtime.InteropServices.InAttribute()] ref int senses, [System.Runtime.InteropServices.InAttribute()] int option);
+        public virtual extern global::LanroLio.body2 ICreateBrepBody3([System.Runtime.InteropServices.InAttribute()] int type, [System.Runtime.InteropServices.InAttribute()] int nTopologies, [System.Runtime.InteropServices.InAttribute()] ref int topologies, [System.Runtime.InteropServices.InAttribute()] ref double edgeTolArray, [System.Runtime.InteropServices.InAttribute()] ref double vertexTolArray, [System.Runtime.InteropServices.InAttribute()] ref double pointArray, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ref global::LanroLio.Curve curveArra1, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ref global::LanroLio.surface curveSurfaceArray1, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ref global::LanroLio.Curve curveArray2, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ref global::LanroLio.surface curveSurfaceArray2, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ref global::LanroLio.surface surfaceArray, [System.Runtime.InteropServices.InAttribute()] int nRelations, [System.Runtime.InteropServices.InAttribute()] ref int parents, [System.Runtime.InteropServices.InAttribute()] ref int Children, [System.Runtime.InteropServices.InAttribute()] ref int senses, [System.Runtime.InteropServices.InAttribute()] int option);
     }
 }

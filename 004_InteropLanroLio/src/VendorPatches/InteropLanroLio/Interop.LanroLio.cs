@@ -5,155 +5,117 @@ namespace LanroLio
     using System.Runtime.CompilerServices;
     
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate int DAssemblyDocEvents_AddCustomPropertyNotifyEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string propName, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Configuration, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Value, int valueType);
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate int DAssemblyDocEvents_AddItemNotifyEventHandler(int entityType, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string itemName);
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate int DAssemblyDocEvents_BeginInContextEditNotifyEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object docBeingEdited, int DocType);
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate int DAssemblyDocEvents_BodyVisibleChangeNotifyEventHandler();
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate int DAssemblyDocEvents_ChangeCustomPropertyNotifyEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string propName, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Configuration, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string oldValue, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string newValue, int valueType);
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate int DAssemblyDocEvents_ComponentMoveNotifyEventHandler();
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate int DAssemblyDocEvents_ComponentStateChangeNotify2EventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object componentModel, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string compName, short oldCompState, short newCompState);
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate int DAssemblyDocEvents_ComponentStateChangeNotifyEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object componentModel, short oldCompState, short newCompState);
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate int DAssemblyDocEvents_ComponentVisibleChangeNotifyEventHandler();
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate int DAssemblyDocEvents_DeleteCustomPropertyNotifyEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string propName, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Configuration, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Value, int valueType);
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate int DAssemblyDocEvents_DeleteItemNotifyEventHandler(int entityType, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string itemName);
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate int DAssemblyDocEvents_DeleteSelectionPreNotifyEventHandler();
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate int DAssemblyDocEvents_DestroyNotifyEventHandler();
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate int DAssemblyDocEvents_EndInContextEditNotifyEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object docBeingEdited, int DocType);
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate int DAssemblyDocEvents_FeatureEditPreNotifyEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object editFeature);
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate int DAssemblyDocEvents_FeatureManagerTreeRebuildNotifyEventHandler();
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate int DAssemblyDocEvents_FeatureSketchEditPreNotifyEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object editFeature, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object featureSketch);
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate int DAssemblyDocEvents_FileDropNotifyEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string fileName);
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate int DAssemblyDocEvents_FileDropPreNotifyEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string fileName);
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate int DAssemblyDocEvents_FileReloadNotifyEventHandler();
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate int DAssemblyDocEvents_FileReloadPreNotifyEventHandler();
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate int DAssemblyDocEvents_FileSaveAsNotify2EventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string fileName);
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate int DAssemblyDocEvents_FileSaveAsNotifyEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string fileName);
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate int DAssemblyDocEvents_FileSaveNotifyEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string fileName);
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate int DAssemblyDocEvents_FileSavePostNotifyEventHandler(int saveType, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string fileName);
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate int DAssemblyDocEvents_InterferenceNotifyEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object pComp, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object pFace);
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate int DAssemblyDocEvents_LightingDialogCreateNotifyEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object dialog);
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate int DAssemblyDocEvents_LoadFromStorageNotifyEventHandler();
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate int DAssemblyDocEvents_LoadFromStorageStoreNotifyEventHandler();
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate int DAssemblyDocEvents_ModifyNotifyEventHandler();
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate int DAssemblyDocEvents_NewSelectionNotifyEventHandler();
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate int DAssemblyDocEvents_RegenNotifyEventHandler();
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate int DAssemblyDocEvents_RegenPostNotifyEventHandler();
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate int DAssemblyDocEvents_RenameItemNotifyEventHandler(int entityType, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string oldName, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string newName);
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate int DAssemblyDocEvents_SaveToStorageNotifyEventHandler();
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate int DAssemblyDocEvents_SaveToStorageStoreNotifyEventHandler();
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate int DAssemblyDocEvents_ViewNewNotify2EventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object viewBeingAdded);
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate int DAssemblyDocEvents_ViewNewNotifyEventHandler();
     
@@ -273,91 +235,69 @@ namespace LanroLio
         int FeatureManagerTreeRebuildNotify();
     }
 
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate int DDrawingDocEvents_ActiveConfigChangeNotifyEventHandler();
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate int DDrawingDocEvents_ActiveConfigChangePostNotifyEventHandler();
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate int DDrawingDocEvents_AddCustomPropertyNotifyEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string propName, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Configuration, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Value, int valueType);
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate int DDrawingDocEvents_AddItemNotifyEventHandler(int entityType, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string itemName);
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate int DDrawingDocEvents_ChangeCustomPropertyNotifyEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string propName, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Configuration, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string oldValue, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string newValue, int valueType);
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate int DDrawingDocEvents_DeleteCustomPropertyNotifyEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string propName, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Configuration, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Value, int valueType);
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate int DDrawingDocEvents_DeleteItemNotifyEventHandler(int entityType, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string itemName);
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate int DDrawingDocEvents_DeleteSelectionPreNotifyEventHandler();
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate int DDrawingDocEvents_DestroyNotifyEventHandler();
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate int DDrawingDocEvents_FeatureManagerTreeRebuildNotifyEventHandler();
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate int DDrawingDocEvents_FileReloadNotifyEventHandler();
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate int DDrawingDocEvents_FileReloadPreNotifyEventHandler();
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate int DDrawingDocEvents_FileSaveAsNotify2EventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string fileName);
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate int DDrawingDocEvents_FileSaveAsNotifyEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string fileName);
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate int DDrawingDocEvents_FileSaveNotifyEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string fileName);
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate int DDrawingDocEvents_FileSavePostNotifyEventHandler(int saveType, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string fileName);
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate int DDrawingDocEvents_LoadFromStorageNotifyEventHandler();
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate int DDrawingDocEvents_LoadFromStorageStoreNotifyEventHandler();
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate int DDrawingDocEvents_ModifyNotifyEventHandler();
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate int DDrawingDocEvents_NewSelectionNotifyEventHandler();
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate int DDrawingDocEvents_RegenNotifyEventHandler();
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate int DDrawingDocEvents_RegenPostNotifyEventHandler();
 }

@@ -276,7 +276,7 @@ namespace LanroLio
         //  管理されているリソースをクリーンアップするのを可能とする
         public void Dispose()
         {
-            Finalize();
+            ReleaseEventSinks();
             System.GC.SuppressFinalize(this);
         }
     }

@@ -453,5 +453,59 @@ namespace LanroLio
         public virtual extern View ICreateSectionViewAt3([In] double x, [In] double y, [In] double z, [In] bool notAligned, [In] bool isOffsetSection, [In, MarshalAs(UnmanagedType.BStr)] string Label, [In] bool chgdirection, [In] bool scwithmodel, [In] bool partial, [In] bool dispsurfcut, [In] int numExcludedComponents, [In, MarshalAs(UnmanagedType.IDispatch)] ref object pExcludedComponents);
         [DispId(0xd7)]
         public virtual extern bool InsertModelAnnotations2([In] int option, [In] bool allTypes, [In] int types, [In] bool allViews, [In] bool duplicateDims, [In] bool hiddenFeatureDims);
+
+        public virtual extern event DDrawingDocEvents_FeatureManagerTreeRebuildNotifyEventHandler FeatureManagerTreeRebuildNotify;
+
+        public virtual extern event DDrawingDocEvents_SaveToStorageStoreNotifyEventHandler SaveToStorageStoreNotify;
+
+        public virtual extern event DDrawingDocEvents_LoadFromStorageStoreNotifyEventHandler LoadFromStorageStoreNotify;
+
+        public virtual extern event DDrawingDocEvents_FileSavePostNotifyEventHandler FileSavePostNotify;
+
+        public virtual extern event DDrawingDocEvents_FileReloadPreNotifyEventHandler FileReloadPreNotify;
+
+        public virtual extern event DDrawingDocEvents_DeleteSelectionPreNotifyEventHandler DeleteSelectionPreNotify;
+
+        public virtual extern event DDrawingDocEvents_FileSaveAsNotify2EventHandler FileSaveAsNotify2;
+
+        public virtual extern event DDrawingDocEvents_DeleteCustomPropertyNotifyEventHandler DeleteCustomPropertyNotify;
+
+        public virtual extern event DDrawingDocEvents_ChangeCustomPropertyNotifyEventHandler ChangeCustomPropertyNotify;
+
+        public virtual extern event DDrawingDocEvents_AddCustomPropertyNotifyEventHandler AddCustomPropertyNotify;
+
+        public virtual extern event DDrawingDocEvents_FileReloadNotifyEventHandler FileReloadNotify;
+
+        public virtual extern event DDrawingDocEvents_ModifyNotifyEventHandler ModifyNotify;
+
+        public virtual extern event DDrawingDocEvents_DeleteItemNotifyEventHandler DeleteItemNotify;
+
+        public virtual extern event DDrawingDocEvents_RenameItemNotifyEventHandler RenameItemNotify;
+
+        public virtual extern event DDrawingDocEvents_AddItemNotifyEventHandler AddItemNotify;
+
+        public virtual extern event DDrawingDocEvents_ViewNewNotify2EventHandler ViewNewNotify2;
+
+        public virtual extern event DDrawingDocEvents_ActiveConfigChangePostNotifyEventHandler ActiveConfigChangePostNotify;
+
+        public virtual extern event DDrawingDocEvents_ActiveConfigChangeNotifyEventHandler ActiveConfigChangeNotify;
+
+        public virtual extern event DDrawingDocEvents_SaveToStorageNotifyEventHandler SaveToStorageNotify;
+
+        public virtual extern event DDrawingDocEvents_LoadFromStorageNotifyEventHandler LoadFromStorageNotify;
+
+        public virtual extern event DDrawingDocEvents_FileSaveAsNotifyEventHandler FileSaveAsNotify;
+
+        public virtual extern event DDrawingDocEvents_FileSaveNotifyEventHandler FileSaveNotify;
+
+        public virtual extern event DDrawingDocEvents_NewSelectionNotifyEventHandler NewSelectionNotify;
+
+        public virtual extern event DDrawingDocEvents_ViewNewNotifyEventHandler ViewNewNotify;
+
+        public virtual extern event DDrawingDocEvents_RegenPostNotifyEventHandler RegenPostNotify;
+
+        public virtual extern event DDrawingDocEvents_DestroyNotifyEventHandler DestroyNotify;
+
+        public virtual extern event DDrawingDocEvents_RegenNotifyEventHandler RegenNotify;
     }
 }

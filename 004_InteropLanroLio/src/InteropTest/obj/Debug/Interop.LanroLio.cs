@@ -4,7 +4,7 @@ namespace LanroLio
     [System.Runtime.InteropServices.Guid("545470A9-EF3C-4FC0-AA89-9676EE0BF318")]
     [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
-    public class face2Class : LanroLio.IFace2, LanroLio.face2
+    public class face2Class : global::LanroLio.IFace2, global::LanroLio.face2
     {
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -25,7 +25,7 @@ namespace LanroLio
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(24)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        public extern virtual LanroLio.face2 IGetNextFace();
+        public extern virtual global::LanroLio.face2 IGetNextFace();
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(3)]
@@ -35,7 +35,7 @@ namespace LanroLio
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(25)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        public extern virtual LanroLio.surface IGetSurface();
+        public extern virtual global::LanroLio.surface IGetSurface();
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(4)]
@@ -49,7 +49,7 @@ namespace LanroLio
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(26)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        public extern virtual LanroLio.Edge IGetEdges();
+        public extern virtual global::LanroLio.Edge IGetEdges();
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(6)]
@@ -59,7 +59,7 @@ namespace LanroLio
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(27)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        public extern virtual LanroLio.feature IGetFeature();
+        public extern virtual global::LanroLio.feature IGetFeature();
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(7)]
@@ -91,7 +91,7 @@ namespace LanroLio
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(28)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        public extern virtual LanroLio.Loop2 IGetFirstLoop();
+        public extern virtual global::LanroLio.Loop2 IGetFirstLoop();
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(13)]
@@ -99,7 +99,7 @@ namespace LanroLio
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(29)]
-        public extern virtual bool IIsSame([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] LanroLio.face2 faceIn);
+        public extern virtual bool IIsSame([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] global::LanroLio.face2 faceIn);
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(17)]
@@ -137,12 +137,12 @@ namespace LanroLio
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(30)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        public extern virtual LanroLio.EnumLoops2 EnumLoops();
+        public extern virtual global::LanroLio.EnumLoops2 EnumLoops();
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(31)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        public extern virtual LanroLio.EnumEdges EnumEdges();
+        public extern virtual global::LanroLio.EnumEdges EnumEdges();
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(32)]
@@ -152,7 +152,7 @@ namespace LanroLio
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(33)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        public extern virtual LanroLio.body2 IGetBody();
+        public extern virtual global::LanroLio.body2 IGetBody();
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(34)]
@@ -234,7 +234,7 @@ namespace LanroLio
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(53)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        public extern virtual LanroLio.body2 ICreateSheetBodyByFaceExtension([System.Runtime.InteropServices.In()] ref double boxLowIn, [System.Runtime.InteropServices.In()] ref double boxHighIn);
+        public extern virtual global::LanroLio.body2 ICreateSheetBodyByFaceExtension([System.Runtime.InteropServices.In()] ref double boxLowIn, [System.Runtime.InteropServices.In()] ref double boxHighIn);
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(54)]
@@ -257,7 +257,7 @@ namespace LanroLio
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(58)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        public extern virtual LanroLio.face2 IRemoveInnerLoops([System.Runtime.InteropServices.In()] int numOfLoops, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ref LanroLio.Loop2 innerLoopsIn);
+        public extern virtual global::LanroLio.face2 IRemoveInnerLoops([System.Runtime.InteropServices.In()] int numOfLoops, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ref global::LanroLio.Loop2 innerLoopsIn);
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(59)]
@@ -267,7 +267,7 @@ namespace LanroLio
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(60)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        public extern virtual LanroLio.body2 ICreateSheetBody();
+        public extern virtual global::LanroLio.body2 ICreateSheetBody();
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(61)]
@@ -277,7 +277,7 @@ namespace LanroLio
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(62)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        public extern virtual LanroLio.Edge IGetSilhoutteEdges([System.Runtime.InteropServices.In()] ref double root, [System.Runtime.InteropServices.In()] ref double Normal);
+        public extern virtual global::LanroLio.Edge IGetSilhoutteEdges([System.Runtime.InteropServices.In()] ref double root, [System.Runtime.InteropServices.In()] ref double Normal);
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(63)]
@@ -360,7 +360,7 @@ namespace LanroLio
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(80)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        public extern virtual LanroLio.feature IGetPatternSeedFeature();
+        public extern virtual global::LanroLio.feature IGetPatternSeedFeature();
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(81)]

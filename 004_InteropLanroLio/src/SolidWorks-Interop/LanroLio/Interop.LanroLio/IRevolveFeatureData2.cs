@@ -30,16 +30,16 @@ namespace LanroLio {
         
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.InteropServices.DispIdAttribute(15)]
-        LanroLio.body2 IGetFeatureScopeBodies(int count);
+        global::LanroLio.body2 IGetFeatureScopeBodies(int count);
         
         [System.Runtime.InteropServices.DispIdAttribute(16)]
-        void ISetFeatureScopeBodies(int count, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ref LanroLio.body2 bodyArr);
+        void ISetFeatureScopeBodies(int count, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ref global::LanroLio.body2 bodyArr);
         
         [System.Runtime.InteropServices.DispIdAttribute(17)]
         bool AccessSelections([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object topDoc, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object component);
         
         [System.Runtime.InteropServices.DispIdAttribute(18)]
-        bool IAccessSelections([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] LanroLio.ModelDoc2 topDoc, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] LanroLio.Component2 component);
+        bool IAccessSelections([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] global::LanroLio.ModelDoc2 topDoc, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] global::LanroLio.Component2 component);
         
         [System.Runtime.InteropServices.DispIdAttribute(19)]
         void ReleaseSelectionAccess();

@@ -13,7 +13,7 @@ namespace LanroLio {
         
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.InteropServices.DispIdAttribute(2)]
-        LanroLio.SFSymbol IGetNext();
+        global::LanroLio.SFSymbol IGetNext();
         
         [System.Runtime.InteropServices.DispIdAttribute(3)]
         int GetTextCount();
@@ -114,7 +114,7 @@ namespace LanroLio {
         
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.InteropServices.DispIdAttribute(32)]
-        LanroLio.Annotation IGetAnnotation();
+        global::LanroLio.Annotation IGetAnnotation();
         
         [System.Runtime.InteropServices.DispIdAttribute(33)]
         int GetSymbolType();

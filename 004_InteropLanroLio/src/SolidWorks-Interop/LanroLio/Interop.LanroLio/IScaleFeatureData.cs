@@ -14,7 +14,7 @@ namespace LanroLio {
         void SetScale(double x, double y, double z, bool Uniform);
         
         [System.Runtime.InteropServices.DispIdAttribute(9)]
-        bool IAccessSelections([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] LanroLio.ModelDoc2 topDoc, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] LanroLio.Component2 component);
+        bool IAccessSelections([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] global::LanroLio.ModelDoc2 topDoc, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] global::LanroLio.Component2 component);
         
         [System.Runtime.InteropServices.DispIdAttribute(10)]
         bool AccessSelections([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object topDoc, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object component);
@@ -27,9 +27,9 @@ namespace LanroLio {
         
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.InteropServices.DispIdAttribute(14)]
-        LanroLio.body2 IGetBodies(int count);
+        global::LanroLio.body2 IGetBodies(int count);
         
         [System.Runtime.InteropServices.DispIdAttribute(15)]
-        void ISetBodies(int count, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ref LanroLio.body2 bodyArr);
+        void ISetBodies(int count, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ref global::LanroLio.body2 bodyArr);
     }
 }

@@ -120,7 +120,6 @@ namespace Solidmgr {
     public interface __renameRef
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(1)]
         void FileUpdated([In, Out, MarshalAs(UnmanagedType.BStr)] ref string fileName);
     }
 
@@ -150,7 +149,6 @@ namespace Solidmgr {
     public interface __copyRef
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(1)]
         void FileUpdated([In, Out, MarshalAs(UnmanagedType.BStr)] ref string fileName);
     }
 

@@ -18,7 +18,7 @@ namespace LanroLio
         [DispId(5), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)][return: MarshalAs(UnmanagedType.IDispatch)]
         object GetComponent([In] int index);
         [DispId(6), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)][return: MarshalAs(UnmanagedType.Interface)]
-        LanroLio.component IGetComponent([In] int index);
+        global::LanroLio.component IGetComponent([In] int index);
         [DispId(8), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         bool IsSubAssemblyRigid();
     }
@@ -53,7 +53,7 @@ namespace LanroLio
         [DispId(13), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         bool AccessSelections([In, MarshalAs(UnmanagedType.IDispatch)] object topDoc, [In, MarshalAs(UnmanagedType.IDispatch)] object component);
         [DispId(14), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        bool IAccessSelections([In, MarshalAs(UnmanagedType.Interface)] LanroLio.modelDoc topDoc, [In, MarshalAs(UnmanagedType.Interface)] LanroLio.component component);
+        bool IAccessSelections([In, MarshalAs(UnmanagedType.Interface)] global::LanroLio.modelDoc topDoc, [In, MarshalAs(UnmanagedType.Interface)] global::LanroLio.component component);
         [DispId(15), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void ReleaseSelectionAccess();
         [DispId(0x10), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)][return: MarshalAs(UnmanagedType.IDispatch)]
@@ -61,17 +61,17 @@ namespace LanroLio
         [DispId(0x11), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void SetFace([In] bool forward, [In, MarshalAs(UnmanagedType.IDispatch)] object Face);
         [DispId(0x12), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)][return: MarshalAs(UnmanagedType.Interface)]
-        LanroLio.Face IGetFace([In] bool forward);
+        global::LanroLio.Face IGetFace([In] bool forward);
         [DispId(0x13), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void ISetFace([In] bool forward, [In, MarshalAs(UnmanagedType.Interface)] LanroLio.Face Face);
+        void ISetFace([In] bool forward, [In, MarshalAs(UnmanagedType.Interface)] global::LanroLio.Face Face);
         [DispId(20), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)][return: MarshalAs(UnmanagedType.IDispatch)]
         object GetVertex([In] bool forward);
         [DispId(0x15), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void SetVertex([In] bool forward, [In, MarshalAs(UnmanagedType.IDispatch)] object Face);
         [DispId(0x16), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)][return: MarshalAs(UnmanagedType.Interface)]
-        LanroLio.Vertex IGetVertex([In] bool forward);
+        global::LanroLio.Vertex IGetVertex([In] bool forward);
         [DispId(0x17), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void ISetVertex([In] bool forward, [In, MarshalAs(UnmanagedType.Interface)] LanroLio.Vertex Face);
+        void ISetVertex([In] bool forward, [In, MarshalAs(UnmanagedType.Interface)] global::LanroLio.Vertex Face);
         [DispId(0x1b), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         bool IsBossFeature();
         [DispId(0x1c), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -110,7 +110,7 @@ namespace LanroLio
         [DispId(13), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         bool AccessSelections([In, MarshalAs(UnmanagedType.IDispatch)] object topDoc, [In, MarshalAs(UnmanagedType.IDispatch)] object component);
         [DispId(14), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        bool IAccessSelections([In, MarshalAs(UnmanagedType.Interface)] LanroLio.ModelDoc2 topDoc, [In, MarshalAs(UnmanagedType.Interface)] LanroLio.Component2 component);
+        bool IAccessSelections([In, MarshalAs(UnmanagedType.Interface)] global::LanroLio.ModelDoc2 topDoc, [In, MarshalAs(UnmanagedType.Interface)] global::LanroLio.Component2 component);
         [DispId(15), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void ReleaseSelectionAccess();
         [DispId(0x10), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)][return: MarshalAs(UnmanagedType.IDispatch)]
@@ -118,17 +118,17 @@ namespace LanroLio
         [DispId(0x11), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void SetFace([In] bool forward, [In, MarshalAs(UnmanagedType.IDispatch)] object Face);
         [DispId(0x12), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)][return: MarshalAs(UnmanagedType.Interface)]
-        LanroLio.face2 IGetFace([In] bool forward);
+        global::LanroLio.face2 IGetFace([In] bool forward);
         [DispId(0x13), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void ISetFace([In] bool forward, [In, MarshalAs(UnmanagedType.Interface)] LanroLio.face2 Face);
+        void ISetFace([In] bool forward, [In, MarshalAs(UnmanagedType.Interface)] global::LanroLio.face2 Face);
         [DispId(20), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)][return: MarshalAs(UnmanagedType.IDispatch)]
         object GetVertex([In] bool forward);
         [DispId(0x15), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void SetVertex([In] bool forward, [In, MarshalAs(UnmanagedType.IDispatch)] object Face);
         [DispId(0x16), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)][return: MarshalAs(UnmanagedType.Interface)]
-        LanroLio.Vertex IGetVertex([In] bool forward);
+        global::LanroLio.Vertex IGetVertex([In] bool forward);
         [DispId(0x17), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void ISetVertex([In] bool forward, [In, MarshalAs(UnmanagedType.Interface)] LanroLio.Vertex Face);
+        void ISetVertex([In] bool forward, [In, MarshalAs(UnmanagedType.Interface)] global::LanroLio.Vertex Face);
         [DispId(0x1b), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         bool IsBossFeature();
         [DispId(0x1c), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -138,9 +138,9 @@ namespace LanroLio
         [DispId(0x25), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         int GetFeatureScopeBodiesCount();
         [DispId(0x26), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)][return: MarshalAs(UnmanagedType.Interface)]
-        LanroLio.body2 IGetFeatureScopeBodies([In] int count);
+        global::LanroLio.body2 IGetFeatureScopeBodies([In] int count);
         [DispId(0x27), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void ISetFeatureScopeBodies([In] int count, [In, MarshalAs(UnmanagedType.Interface)] ref LanroLio.body2 bodyArr);
+        void ISetFeatureScopeBodies([In] int count, [In, MarshalAs(UnmanagedType.Interface)] ref global::LanroLio.body2 bodyArr);
         [DispId(40), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         bool GetReverseOffset([In] bool fwd);
         [DispId(0x29), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

@@ -15,5 +15,9 @@ namespace LanroLio
 
         [DispId(2)]
         public virtual extern int RemovePage([In] int page);
+
+        public virtual extern event DSWPropertySheetEvents_HelpNotifyEventHandler HelpNotify;
+
+        public virtual extern event DSWPropertySheetEvents_DestroyNotifyEventHandler DestroyNotify;
     }
 }

@@ -1,0 +1,9 @@
+using LanroLio;
+
+namespace LanroLio
+{
+	using System.Runtime.InteropServices;
+
+	[ComVisible(false)]
+	public delegate int DPartDocEvents_ViewNewNotifyEventHandler();
+}

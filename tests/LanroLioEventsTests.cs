@@ -1,0 +1,82 @@
+using System;
+using System.Collections.Generic;
+using LanroLio;
+using Xunit;
+
+namespace Tests
+{
+    public class LanroLioEventsTests
+    {
+        // Through the [ComEventInterface] attribute, as the CLR does: the handler is advised
+        // beside another one, hears what the source fires, and is unadvised when removed.
+        static void Joined<TEvents, TSource>(Func<TEvents, List<object>, Action> add, Action<TEvents> other,
+            Action<TSource> fire, params object[] expected)
+        {
+            var cp = new ConnectionPoints();
+            var events = cp.Events<TEvents>();
+            var heard = new List<object>();
+            other(events);
+            Action remove = add(events, heard);
+            Assert.Equal(typeof(TSource).GUID, cp.Requested);
+            Assert.Equal(2, cp.Sinks.Count);
+
+            cp.Fire(fire);
+            Assert.Equal(expected, heard.ToArray());
+
+            remove();
+            heard.Clear();
+            cp.Fire(fire);
+            Assert.Empty(heard);
+            Assert.Single(cp.Sinks);
+        }
+
+        [Fact]
+        public void Each_event_source_reaches_its_handler_until_it_is_removed()
+        {
+            Joined<DLanroLioEvents_Event, DLanroLioEvents>((e, heard) =>
+                {
+                    DLanroLioEvents_FileNewNotify2EventHandler h = (doc, type, template) => { heard.Add(doc); heard.Add(type); heard.Add(template); return 0; };
+                    e.FileNewNotify2 += h;
+                    return () => e.FileNewNotify2 -= h;
+                },
+                e => e.DestroyNotify += () => 0,
+                s => s.FileNewNotify2("doc", 1, "part.prtdot"), "doc", 1, "part.prtdot");
+
+            Joined<DSWPropertySheetEvents_Event, DSWPropertySheetEvents>((e, heard) =>
+                {
+                    DSWPropertySheetEvents_HelpNotifyEventHandler h = page => { heard.Add(page); return 0; };
+                    e.HelpNotify += h;
+                    return () => e.HelpNotify -= h;
+                },
+                e => e.DestroyNotify += () => 0,
+                s => s.HelpNotify(7), 7);
+
+            Joined<DDrawingDocEvents_Event, DDrawingDocEvents>((e, heard) =>
+                {
+                    DDrawingDocEvents_RenameItemNotifyEventHandler h = (type, oldName, newName) => { heard.Add(type); heard.Add(oldName); heard.Add(newName); return 0; };
+                    e.RenameItemNotify += h;
+                    return () => e.RenameItemNotify -= h;
+                },
+                e => e.RegenNotify += () => 0,
+                s => s.RenameItemNotify(3, "Sheet1", "Sheet2"), 3, "Sheet1", "Sheet2");
+
+            Joined<DModelViewEvents_Event, DModelViewEvents>((e, heard) =>
+                {
+                    DModelViewEvents_RepaintNotifyEventHandler h = paint => { heard.Add(paint); return 0; };
+                    e.RepaintNotify += h;
+                    return () => e.RepaintNotify -= h;
+                },
+                e => e.DestroyNotify += () => 0,
+                s => s.RepaintNotify(2), 2);
+
+            Joined<DFeatMgrViewEvents_Event, DFeatMgrViewEvents>((e, heard) =>
+                {
+                    DFeatMgrViewEvents_ActivateNotifyEventHandler h = (ref object view) => { heard.Add(view); return 0; };
+                    e.ActivateNotify += h;
+                    return () => e.ActivateNotify -= h;
+                },
+                e => e.DestroyNotify += (ref object view) => 0,
+                s => { object view = "view"; s.ActivateNotify(ref view); }, "view");
+        }
+    }
+}
