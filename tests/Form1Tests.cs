@@ -1,0 +1,51 @@
+using System;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Tests
+{
+    public class Form1Tests
+    {
+        // The plane z = 0 and a cylinder of radius 0.01 along the x axis at z = 0.05, in either
+        // selection order: 40 mm apart, closest at the origin and 0.04 above it.
+        [Theory]
+        [InlineData("plane 0 0 0 0 0 1\ncylinder 0 0 0.05 1 0 0 0.01", 0.0, 0.04)]
+        [InlineData("cylinder 0 0 0.05 1 0 0 0.01\nplane 0 0 0 0 0 1", 0.04, 0.0)]
+        public void Button1_shows_the_closest_distance_in_mm_and_draws_it(string part, double z1, double z2)
+        {
+            string file = Path.GetTempFileName();
+            File.WriteAllText(file, part);
+            Environment.SetEnvironmentVariable("LANROLIO_DOC", file);
+            var drawn = new StringWriter();
+            TextWriter stdout = Console.Out;
+            Console.SetOut(drawn);
+            try
+            {
+                using (var form = new WindowsApplication1.Form1())
+                {
+                    form.Show();
+                    ((Button)form.Controls["Button1"]).PerformClick();
+
+                    Assert.Equal(40, double.Parse(form.Controls["TextBox1"].Text), 9);
+                    Assert.Equal(40, double.Parse(form.Controls["TextBox2"].Text), 9);
+                }
+            }
+            finally
+            {
+                Console.SetOut(stdout);
+                File.Delete(file);
+            }
+            string[] lines = drawn.ToString().Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries);
+            Assert.Equal(2, lines.Length);
+            foreach (string line in lines)
+            {
+                double[] ends = line.Split(' ').Select(w => double.TryParse(w, NumberStyles.Float, CultureInfo.InvariantCulture, out double v) ? v : double.NaN)
+                    .Where(v => !double.IsNaN(v)).ToArray();
+                Assert.Equal(new[] { 0, 0, z1, 0, 0, z2 }, ends.Select(v => Math.Round(v, 9)));
+            }
+        }
+    }
+}
