@@ -121,7 +121,7 @@ namespace LanroLioStandIn
                 return null;
             Console.Out.WriteLine(string.Format(CultureInfo.InvariantCulture,
                 "3D sketch line from {0:R} {1:R} {2:R} to {3:R} {4:R} {5:R}", x1, y1, z1, x2, y2, z2));
-            return new SketchLine(new V(x1, y1, z1), new V(x2, y2, z2));
+            return new SketchLine();
         }
 
         public bool EditRebuild3()
@@ -146,15 +146,9 @@ namespace LanroLioStandIn
         }
     }
 
+    // The segment a sketch line makes; nothing asks it for more.
     internal class SketchLine
     {
-        public readonly V Start, End;
-
-        public SketchLine(V start, V end)
-        {
-            Start = start;
-            End = end;
-        }
     }
 
     internal class Surface
@@ -294,8 +288,10 @@ namespace LanroLioStandIn
         {
             V w = c1.C - c2.C;
             bool parallel = (c1.D ^ c2.D).Length < V.Eps;
-            V a1 = c1.C, a2 = c2.C + c2.D * (w * c2.D);
-            if (!parallel)
+            V a1 = c1.C, a2;
+            if (parallel)
+                a2 = c2.C + c2.D * (w * c2.D);
+            else
             {
                 // The closest points of the two axes.
                 double k = c1.D * c2.D, d = c1.D * w, e = c2.D * w, den = 1 - k * k;
