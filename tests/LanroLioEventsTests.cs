@@ -77,6 +77,24 @@ namespace Tests
                 },
                 e => e.DestroyNotify += (ref object view) => 0,
                 s => { object view = "view"; s.ActivateNotify(ref view); }, "view");
+
+            Joined<DAssemblyDocEvents_Event, DAssemblyDocEvents>((e, heard) =>
+                {
+                    DAssemblyDocEvents_RenameItemNotifyEventHandler h = (type, oldName, newName) => { heard.Add(type); heard.Add(oldName); heard.Add(newName); return 0; };
+                    e.RenameItemNotify += h;
+                    return () => e.RenameItemNotify -= h;
+                },
+                e => e.RegenNotify += () => 0,
+                s => s.RenameItemNotify(20, "Part1-1", "Bracket-1"), 20, "Part1-1", "Bracket-1");
+
+            Joined<DPartDocEvents_Event, DPartDocEvents>((e, heard) =>
+                {
+                    DPartDocEvents_FileSaveNotifyEventHandler h = fileName => { heard.Add(fileName); return 0; };
+                    e.FileSaveNotify += h;
+                    return () => e.FileSaveNotify -= h;
+                },
+                e => e.RegenNotify += () => 0,
+                s => s.FileSaveNotify("sample.part"), "sample.part");
         }
     }
 }

@@ -467,7 +467,7 @@ namespace LanroLio
     }
 
     [ComImport, Guid("83A33D32-27C5-11CE-BFD4-00400513BB57")]
-    public interface PartDoc : IPartDoc
+    public interface PartDoc : IPartDoc, DPartDocEvents_Event
     {
     }
 

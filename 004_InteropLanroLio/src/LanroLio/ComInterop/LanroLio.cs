@@ -457,5 +457,85 @@ namespace LanroLio {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(106)]
         public virtual extern void ISetComponentVisibility([System.Runtime.InteropServices.In()] bool visibility, [System.Runtime.InteropServices.In()] int config_opt, [System.Runtime.InteropServices.In()] int config_count, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string config_names);
+        
+        public virtual extern event DAssemblyDocEvents_FeatureManagerTreeRebuildNotifyEventHandler FeatureManagerTreeRebuildNotify;
+        
+        public virtual extern event DAssemblyDocEvents_SaveToStorageStoreNotifyEventHandler SaveToStorageStoreNotify;
+        
+        public virtual extern event DAssemblyDocEvents_LoadFromStorageStoreNotifyEventHandler LoadFromStorageStoreNotify;
+        
+        public virtual extern event DAssemblyDocEvents_FileSavePostNotifyEventHandler FileSavePostNotify;
+        
+        public virtual extern event DAssemblyDocEvents_FileDropPreNotifyEventHandler FileDropPreNotify;
+        
+        public virtual extern event DAssemblyDocEvents_BodyVisibleChangeNotifyEventHandler BodyVisibleChangeNotify;
+        
+        public virtual extern event DAssemblyDocEvents_ComponentVisibleChangeNotifyEventHandler ComponentVisibleChangeNotify;
+        
+        public virtual extern event DAssemblyDocEvents_ComponentMoveNotifyEventHandler ComponentMoveNotify;
+        
+        public virtual extern event DAssemblyDocEvents_FileReloadPreNotifyEventHandler FileReloadPreNotify;
+        
+        public virtual extern event DAssemblyDocEvents_DeleteSelectionPreNotifyEventHandler DeleteSelectionPreNotify;
+        
+        public virtual extern event DAssemblyDocEvents_InterferenceNotifyEventHandler InterferenceNotify;
+        
+        public virtual extern event DAssemblyDocEvents_FileSaveAsNotify2EventHandler FileSaveAsNotify2;
+        
+        public virtual extern event DAssemblyDocEvents_FeatureSketchEditPreNotifyEventHandler FeatureSketchEditPreNotify;
+        
+        public virtual extern event DAssemblyDocEvents_FeatureEditPreNotifyEventHandler FeatureEditPreNotify;
+        
+        public virtual extern event DAssemblyDocEvents_DeleteCustomPropertyNotifyEventHandler DeleteCustomPropertyNotify;
+        
+        public virtual extern event DAssemblyDocEvents_ChangeCustomPropertyNotifyEventHandler ChangeCustomPropertyNotify;
+        
+        public virtual extern event DAssemblyDocEvents_AddCustomPropertyNotifyEventHandler AddCustomPropertyNotify;
+        
+        public virtual extern event DAssemblyDocEvents_ComponentStateChangeNotify2EventHandler ComponentStateChangeNotify2;
+        
+        public virtual extern event DAssemblyDocEvents_FileReloadNotifyEventHandler FileReloadNotify;
+        
+        public virtual extern event DAssemblyDocEvents_FileDropNotifyEventHandler FileDropNotify;
+        
+        public virtual extern event DAssemblyDocEvents_ComponentStateChangeNotifyEventHandler ComponentStateChangeNotify;
+        
+        public virtual extern event DAssemblyDocEvents_ModifyNotifyEventHandler ModifyNotify;
+        
+        public virtual extern event DAssemblyDocEvents_DeleteItemNotifyEventHandler DeleteItemNotify;
+        
+        public virtual extern event DAssemblyDocEvents_RenameItemNotifyEventHandler RenameItemNotify;
+        
+        public virtual extern event DAssemblyDocEvents_AddItemNotifyEventHandler AddItemNotify;
+        
+        public virtual extern event DAssemblyDocEvents_LightingDialogCreateNotifyEventHandler LightingDialogCreateNotify;
+        
+        public virtual extern event DAssemblyDocEvents_ViewNewNotify2EventHandler ViewNewNotify2;
+        
+        public virtual extern event DAssemblyDocEvents_EndInContextEditNotifyEventHandler EndInContextEditNotify;
+        
+        public virtual extern event DAssemblyDocEvents_BeginInContextEditNotifyEventHandler BeginInContextEditNotify;
+        
+        public virtual extern event DAssemblyDocEvents_ActiveConfigChangePostNotifyEventHandler ActiveConfigChangePostNotify;
+        
+        public virtual extern event DAssemblyDocEvents_ActiveConfigChangeNotifyEventHandler ActiveConfigChangeNotify;
+        
+        public virtual extern event DAssemblyDocEvents_SaveToStorageNotifyEventHandler SaveToStorageNotify;
+        
+        public virtual extern event DAssemblyDocEvents_LoadFromStorageNotifyEventHandler LoadFromStorageNotify;
+        
+        public virtual extern event DAssemblyDocEvents_FileSaveAsNotifyEventHandler FileSaveAsNotify;
+        
+        public virtual extern event DAssemblyDocEvents_FileSaveNotifyEventHandler FileSaveNotify;
+        
+        public virtual extern event DAssemblyDocEvents_NewSelectionNotifyEventHandler NewSelectionNotify;
+        
+        public virtual extern event DAssemblyDocEvents_ViewNewNotifyEventHandler ViewNewNotify;
+        
+        public virtual extern event DAssemblyDocEvents_RegenPostNotifyEventHandler RegenPostNotify;
+        
+        public virtual extern event DAssemblyDocEvents_DestroyNotifyEventHandler DestroyNotify;
+        
+        public virtual extern event DAssemblyDocEvents_RegenNotifyEventHandler RegenNotify;
     }
 }
