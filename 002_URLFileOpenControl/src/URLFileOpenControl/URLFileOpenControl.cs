@@ -168,7 +168,7 @@ namespace URLFileOpenControl
             try
             {
                 // Determine if the helper sink already exists.
-                int iNumSinks = m_aEventSinkHelpers.Count;
+                int iNumSinks = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 
                 for (int i = 0; i < iNumSinks; i++)
                 {
@@ -245,7 +245,7 @@ namespace URLFileOpenControl
             try
             {
                 // Determine if the helper sink already exists.
-                int iNumSinks = m_aEventSinkHelpers.Count;
+                int iNumSinks = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 
                 for (int i = 0; i < iNumSinks; i++)
                 {
@@ -322,7 +322,7 @@ namespace URLFileOpenControl
             try
             {
                 // Determine if the helper sink already exists.
-                int iNumSinks = m_aEventSinkHelpers.Count;
+                int iNumSinks = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 
                 for (int i = 0; i < iNumSinks; i++)
                 {
