@@ -48,6 +48,10 @@ namespace LanroLio
             Monitor.Enter(this);
             try
             {
+                if (this.m_aEventSinkHelpers == null)
+                {
+                    return;
+                }
                 int count = this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
@@ -99,6 +103,10 @@ namespace LanroLio
             Monitor.Enter(this);
             try
             {
+                if (this.m_aEventSinkHelpers == null)
+                {
+                    return;
+                }
                 int count = this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
