@@ -62,6 +62,10 @@ namespace LanroLio
 			Monitor.Enter(this);
 			try
 			{
+				if (this.m_aEventSinkHelpers == null)
+				{
+					return;
+				}
 				int count = this.m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
