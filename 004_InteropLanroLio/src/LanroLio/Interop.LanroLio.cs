@@ -69,7 +69,7 @@ namespace LanroLio
             {
                 {
                     int index = 0;
-                    int count = m_aEventSinkHelpers.Count;
+                    int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                     global::LanroLio.DLanroLioEvents_SinkHelper sinkHelper = null;
                     for (
                     ; (index < count); index = (index + 1)
@@ -134,7 +134,7 @@ namespace LanroLio
             {
                 {
                     int index = 0;
-                    int count = m_aEventSinkHelpers.Count;
+                    int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                     global::LanroLio.DLanroLioEvents_SinkHelper sinkHelper = null;
                     for (
                     ; (index < count); index = (index + 1)
@@ -198,7 +198,7 @@ namespace LanroLio
             {
                 {
                     int index = 0;
-                    int count = m_aEventSinkHelpers.Count;
+                    int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                     global::LanroLio.DLanroLioEvents_SinkHelper sinkHelper = null;
                     for (
                     ; (index < count); index = (index + 1)
@@ -262,7 +262,7 @@ namespace LanroLio
             {
                 {
                     int index = 0;
-                    int count = m_aEventSinkHelpers.Count;
+                    int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                     global::LanroLio.DLanroLioEvents_SinkHelper sinkHelper = null;
                     for (
                     ; (index < count); index = (index + 1)
@@ -325,7 +325,7 @@ namespace LanroLio
             {
                 {
                     int index = 0;
-                    int count = m_aEventSinkHelpers.Count;
+                    int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                     global::LanroLio.DLanroLioEvents_SinkHelper sinkHelper = null;
                     for (
                     ; (index < count); index = (index + 1)
@@ -390,7 +390,7 @@ namespace LanroLio
             {
                 {
                     int index = 0;
-                    int count = m_aEventSinkHelpers.Count;
+                    int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                     global::LanroLio.DLanroLioEvents_SinkHelper sinkHelper = null;
                     for (
                     ; (index < count); index = (index + 1)
@@ -453,7 +453,7 @@ namespace LanroLio
             {
                 {
                     int index = 0;
-                    int count = m_aEventSinkHelpers.Count;
+                    int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                     global::LanroLio.DLanroLioEvents_SinkHelper sinkHelper = null;
                     for (
                     ; (index < count); index = (index + 1)
@@ -517,7 +517,7 @@ namespace LanroLio
             {
                 {
                     int index = 0;
-                    int count = m_aEventSinkHelpers.Count;
+                    int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                     global::LanroLio.DLanroLioEvents_SinkHelper sinkHelper = null;
                     for (
                     ; (index < count); index = (index + 1)
@@ -580,7 +580,7 @@ namespace LanroLio
             {
                 {
                     int index = 0;
-                    int count = m_aEventSinkHelpers.Count;
+                    int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                     global::LanroLio.DLanroLioEvents_SinkHelper sinkHelper = null;
                     for (
                     ; (index < count); index = (index + 1)
@@ -645,7 +645,7 @@ namespace LanroLio
             {
                 {
                     int index = 0;
-                    int count = m_aEventSinkHelpers.Count;
+                    int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                     global::LanroLio.DLanroLioEvents_SinkHelper sinkHelper = null;
                     for (
                     ; (index < count); index = (index + 1)
@@ -708,7 +708,7 @@ namespace LanroLio
             {
                 {
                     int index = 0;
-                    int count = m_aEventSinkHelpers.Count;
+                    int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                     global::LanroLio.DLanroLioEvents_SinkHelper sinkHelper = null;
                     for (
                     ; (index < count); index = (index + 1)
@@ -771,7 +771,7 @@ namespace LanroLio
             {
                 {
                     int index = 0;
-                    int count = m_aEventSinkHelpers.Count;
+                    int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                     global::LanroLio.DLanroLioEvents_SinkHelper sinkHelper = null;
                     for (
                     ; (index < count); index = (index + 1)
@@ -834,7 +834,7 @@ namespace LanroLio
             {
                 {
                     int index = 0;
-                    int count = m_aEventSinkHelpers.Count;
+                    int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                     global::LanroLio.DLanroLioEvents_SinkHelper sinkHelper = null;
                     for (
                     ; (index < count); index = (index + 1)
@@ -899,7 +899,7 @@ namespace LanroLio
             {
                 {
                     int index = 0;
-                    int count = m_aEventSinkHelpers.Count;
+                    int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                     global::LanroLio.DLanroLioEvents_SinkHelper sinkHelper = null;
                     for (
                     ; (index < count); index = (index + 1)
@@ -964,7 +964,7 @@ namespace LanroLio
             {
                 {
                     int index = 0;
-                    int count = m_aEventSinkHelpers.Count;
+                    int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                     global::LanroLio.DLanroLioEvents_SinkHelper sinkHelper = null;
                     for (
                     ; (index < count); index = (index + 1)
@@ -1029,7 +1029,7 @@ namespace LanroLio
             {
                 {
                     int index = 0;
-                    int count = m_aEventSinkHelpers.Count;
+                    int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                     global::LanroLio.DLanroLioEvents_SinkHelper sinkHelper = null;
                     for (
                     ; (index < count); index = (index + 1)
