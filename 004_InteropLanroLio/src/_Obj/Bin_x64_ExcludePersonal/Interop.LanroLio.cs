@@ -77,7 +77,7 @@ namespace LanroLio
             try 
             {
                 // 登録されているイベント ハンドラの数を得る。
-                nEventSinkHelperArray = m_aEventSinkHelpers.Count;
+                nEventSinkHelperArray = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 
                 // 配列内のすべてのイベント ハンドラを順番に繰り返し処理する。
                 for (i = 0; (i < nEventSinkHelperArray); i++)
@@ -154,7 +154,7 @@ namespace LanroLio
             try 
             {
                 // 登録されているイベント ハンドラの数を得る。 
-                nEventSinkHelperArray = m_aEventSinkHelpers.Count;
+                nEventSinkHelperArray = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 
                 // 配列内のすべてのイベント ハンドラを順番に繰り返し処理する。 
                 for (i = 0; (i < nEventSinkHelperArray); i++)
@@ -231,7 +231,7 @@ namespace LanroLio
             try 
             {
                 // 登録されているイベント ハンドラの数を得る。 
-                nEventSinkHelperArray = m_aEventSinkHelpers.Count;
+                nEventSinkHelperArray = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 
                 // 配列内のすべてのイベント ハンドラを順番に繰り返し処理する。 
                 for (i = 0; (i < nEventSinkHelperArray); i++)
