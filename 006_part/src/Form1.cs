@@ -42,10 +42,14 @@ namespace WindowsApplication1
             swApp = (LanroLio.LanroLio)Microsoft.VisualBasic.Interaction.CreateObject("LanroLio.Application", "");
 
             swModel = (LanroLio.ModelDoc2)swApp.ActiveDoc;
+            if (swModel == null)
+                return;
             swSelMgr = (LanroLio.SelectionMgr)swModel.SelectionManager;
 
             swFace1 = (LanroLio.face2)swSelMgr.GetSelectedObject3(1);
             swFace2 = (LanroLio.face2)swSelMgr.GetSelectedObject3(2);
+            if (swFace1 == null || swFace2 == null)
+                return;
 
             swSurf1 = (LanroLio.surface)swFace1.GetSurface();
             swSurf2 = (LanroLio.surface)swFace2.GetSurface();
@@ -199,6 +203,8 @@ namespace WindowsApplication1
 
         private void Button1_Click(System.Object eventSender, System.EventArgs eventArgs)
         {
+            if (swSurf1 == null || swSurf2 == null)
+                return;
             nDist = swModel.ClosestDistance(swFace1, swFace2, ref vPoint1, ref vPoint2);
 
             TextBox1.Text = ((nDist * 1000)).ToString();
