@@ -62,7 +62,7 @@ namespace LanroLio
 			Monitor.Enter(this);
 			try
 			{
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					DAssemblyDocEvents_SinkHelper dAssemblyDocEvents_SinkHelper = (DAssemblyDocEvents_SinkHelper)this.m_aEventSinkHelpers[i];
@@ -112,7 +112,7 @@ namespace LanroLio
 			Monitor.Enter(this);
 			try
 			{
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					DAssemblyDocEvents_SinkHelper dAssemblyDocEvents_SinkHelper = (DAssemblyDocEvents_SinkHelper)this.m_aEventSinkHelpers[i];
@@ -162,7 +162,7 @@ namespace LanroLio
 			Monitor.Enter(this);
 			try
 			{
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					DAssemblyDocEvents_SinkHelper dAssemblyDocEvents_SinkHelper = (DAssemblyDocEvents_SinkHelper)this.m_aEventSinkHelpers[i];
@@ -212,7 +212,7 @@ namespace LanroLio
 			Monitor.Enter(this);
 			try
 			{
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					DAssemblyDocEvents_SinkHelper dAssemblyDocEvents_SinkHelper = (DAssemblyDocEvents_SinkHelper)this.m_aEventSinkHelpers[i];
@@ -262,7 +262,7 @@ namespace LanroLio
 			Monitor.Enter(this);
 			try
 			{
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					DAssemblyDocEvents_SinkHelper dAssemblyDocEvents_SinkHelper = (DAssemblyDocEvents_SinkHelper)this.m_aEventSinkHelpers[i];
@@ -312,7 +312,7 @@ namespace LanroLio
 			Monitor.Enter(this);
 			try
 			{
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					DAssemblyDocEvents_SinkHelper dAssemblyDocEvents_SinkHelper = (DAssemblyDocEvents_SinkHelper)this.m_aEventSinkHelpers[i];
@@ -362,7 +362,7 @@ namespace LanroLio
 			Monitor.Enter(this);
 			try
 			{
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					DAssemblyDocEvents_SinkHelper dAssemblyDocEvents_SinkHelper = (DAssemblyDocEvents_SinkHelper)this.m_aEventSinkHelpers[i];
@@ -412,7 +412,7 @@ namespace LanroLio
 			Monitor.Enter(this);
 			try
 			{
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					DAssemblyDocEvents_SinkHelper dAssemblyDocEvents_SinkHelper = (DAssemblyDocEvents_SinkHelper)this.m_aEventSinkHelpers[i];
@@ -462,7 +462,7 @@ namespace LanroLio
 			Monitor.Enter(this);
 			try
 			{
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					DAssemblyDocEvents_SinkHelper dAssemblyDocEvents_SinkHelper = (DAssemblyDocEvents_SinkHelper)this.m_aEventSinkHelpers[i];
@@ -512,7 +512,7 @@ namespace LanroLio
 			Monitor.Enter(this);
 			try
 			{
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					DAssemblyDocEvents_SinkHelper dAssemblyDocEvents_SinkHelper = (DAssemblyDocEvents_SinkHelper)this.m_aEventSinkHelpers[i];
@@ -562,7 +562,7 @@ namespace LanroLio
 			Monitor.Enter(this);
 			try
 			{
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					DAssemblyDocEvents_SinkHelper dAssemblyDocEvents_SinkHelper = (DAssemblyDocEvents_SinkHelper)this.m_aEventSinkHelpers[i];
@@ -612,7 +612,7 @@ namespace LanroLio
 			Monitor.Enter(this);
 			try
 			{
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					DAssemblyDocEvents_SinkHelper dAssemblyDocEvents_SinkHelper = (DAssemblyDocEvents_SinkHelper)this.m_aEventSinkHelpers[i];
@@ -662,7 +662,7 @@ namespace LanroLio
 			Monitor.Enter(this);
 			try
 			{
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					DAssemblyDocEvents_SinkHelper dAssemblyDocEvents_SinkHelper = (DAssemblyDocEvents_SinkHelper)this.m_aEventSinkHelpers[i];
@@ -712,7 +712,7 @@ namespace LanroLio
 			Monitor.Enter(this);
 			try
 			{
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					DAssemblyDocEvents_SinkHelper dAssemblyDocEvents_SinkHelper = (DAssemblyDocEvents_SinkHelper)this.m_aEventSinkHelpers[i];
@@ -762,7 +762,7 @@ namespace LanroLio
 			Monitor.Enter(this);
 			try
 			{
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					DAssemblyDocEvents_SinkHelper dAssemblyDocEvents_SinkHelper = (DAssemblyDocEvents_SinkHelper)this.m_aEventSinkHelpers[i];
@@ -812,7 +812,7 @@ namespace LanroLio
 			Monitor.Enter(this);
 			try
 			{
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					DAssemblyDocEvents_SinkHelper dAssemblyDocEvents_SinkHelper = (DAssemblyDocEvents_SinkHelper)this.m_aEventSinkHelpers[i];
@@ -862,7 +862,7 @@ namespace LanroLio
 			Monitor.Enter(this);
 			try
 			{
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					DAssemblyDocEvents_SinkHelper dAssemblyDocEvents_SinkHelper = (DAssemblyDocEvents_SinkHelper)this.m_aEventSinkHelpers[i];
@@ -912,7 +912,7 @@ namespace LanroLio
 			Monitor.Enter(this);
 			try
 			{
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					DAssemblyDocEvents_SinkHelper dAssemblyDocEvents_SinkHelper = (DAssemblyDocEvents_SinkHelper)this.m_aEventSinkHelpers[i];
@@ -962,7 +962,7 @@ namespace LanroLio
 			Monitor.Enter(this);
 			try
 			{
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					DAssemblyDocEvents_SinkHelper dAssemblyDocEvents_SinkHelper = (DAssemblyDocEvents_SinkHelper)this.m_aEventSinkHelpers[i];
@@ -1012,7 +1012,7 @@ namespace LanroLio
 			Monitor.Enter(this);
 			try
 			{
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					DAssemblyDocEvents_SinkHelper dAssemblyDocEvents_SinkHelper = (DAssemblyDocEvents_SinkHelper)this.m_aEventSinkHelpers[i];
@@ -1062,7 +1062,7 @@ namespace LanroLio
 			Monitor.Enter(this);
 			try
 			{
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					DAssemblyDocEvents_SinkHelper dAssemblyDocEvents_SinkHelper = (DAssemblyDocEvents_SinkHelper)this.m_aEventSinkHelpers[i];
@@ -1112,7 +1112,7 @@ namespace LanroLio
 			Monitor.Enter(this);
 			try
 			{
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					DAssemblyDocEvents_SinkHelper dAssemblyDocEvents_SinkHelper = (DAssemblyDocEvents_SinkHelper)this.m_aEventSinkHelpers[i];
@@ -1162,7 +1162,7 @@ namespace LanroLio
 			Monitor.Enter(this);
 			try
 			{
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					DAssemblyDocEvents_SinkHelper dAssemblyDocEvents_SinkHelper = (DAssemblyDocEvents_SinkHelper)this.m_aEventSinkHelpers[i];
@@ -1212,7 +1212,7 @@ namespace LanroLio
 			Monitor.Enter(this);
 			try
 			{
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					DAssemblyDocEvents_SinkHelper dAssemblyDocEvents_SinkHelper = (DAssemblyDocEvents_SinkHelper)this.m_aEventSinkHelpers[i];
@@ -1262,7 +1262,7 @@ namespace LanroLio
 			Monitor.Enter(this);
 			try
 			{
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					DAssemblyDocEvents_SinkHelper dAssemblyDocEvents_SinkHelper = (DAssemblyDocEvents_SinkHelper)this.m_aEventSinkHelpers[i];
@@ -1312,7 +1312,7 @@ namespace LanroLio
 			Monitor.Enter(this);
 			try
 			{
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					DAssemblyDocEvents_SinkHelper dAssemblyDocEvents_SinkHelper = (DAssemblyDocEvents_SinkHelper)this.m_aEventSinkHelpers[i];
@@ -1362,7 +1362,7 @@ namespace LanroLio
 			Monitor.Enter(this);
 			try
 			{
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					DAssemblyDocEvents_SinkHelper dAssemblyDocEvents_SinkHelper = (DAssemblyDocEvents_SinkHelper)this.m_aEventSinkHelpers[i];
@@ -1412,7 +1412,7 @@ namespace LanroLio
 			Monitor.Enter(this);
 			try
 			{
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					DAssemblyDocEvents_SinkHelper dAssemblyDocEvents_SinkHelper = (DAssemblyDocEvents_SinkHelper)this.m_aEventSinkHelpers[i];
@@ -1462,7 +1462,7 @@ namespace LanroLio
 			Monitor.Enter(this);
 			try
 			{
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					DAssemblyDocEvents_SinkHelper dAssemblyDocEvents_SinkHelper = (DAssemblyDocEvents_SinkHelper)this.m_aEventSinkHelpers[i];
@@ -1512,7 +1512,7 @@ namespace LanroLio
 			Monitor.Enter(this);
 			try
 			{
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					DAssemblyDocEvents_SinkHelper dAssemblyDocEvents_SinkHelper = (DAssemblyDocEvents_SinkHelper)this.m_aEventSinkHelpers[i];
@@ -1562,7 +1562,7 @@ namespace LanroLio
 			Monitor.Enter(this);
 			try
 			{
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					DAssemblyDocEvents_SinkHelper dAssemblyDocEvents_SinkHelper = (DAssemblyDocEvents_SinkHelper)this.m_aEventSinkHelpers[i];
@@ -1612,7 +1612,7 @@ namespace LanroLio
 			Monitor.Enter(this);
 			try
 			{
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					DAssemblyDocEvents_SinkHelper dAssemblyDocEvents_SinkHelper = (DAssemblyDocEvents_SinkHelper)this.m_aEventSinkHelpers[i];
@@ -1662,7 +1662,7 @@ namespace LanroLio
 			Monitor.Enter(this);
 			try
 			{
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					DAssemblyDocEvents_SinkHelper dAssemblyDocEvents_SinkHelper = (DAssemblyDocEvents_SinkHelper)this.m_aEventSinkHelpers[i];
@@ -1712,7 +1712,7 @@ namespace LanroLio
 			Monitor.Enter(this);
 			try
 			{
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					DAssemblyDocEvents_SinkHelper dAssemblyDocEvents_SinkHelper = (DAssemblyDocEvents_SinkHelper)this.m_aEventSinkHelpers[i];
@@ -1762,7 +1762,7 @@ namespace LanroLio
 			Monitor.Enter(this);
 			try
 			{
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					DAssemblyDocEvents_SinkHelper dAssemblyDocEvents_SinkHelper = (DAssemblyDocEvents_SinkHelper)this.m_aEventSinkHelpers[i];
@@ -1812,7 +1812,7 @@ namespace LanroLio
 			Monitor.Enter(this);
 			try
 			{
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					DAssemblyDocEvents_SinkHelper dAssemblyDocEvents_SinkHelper = (DAssemblyDocEvents_SinkHelper)this.m_aEventSinkHelpers[i];
@@ -1862,7 +1862,7 @@ namespace LanroLio
 			Monitor.Enter(this);
 			try
 			{
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					DAssemblyDocEvents_SinkHelper dAssemblyDocEvents_SinkHelper = (DAssemblyDocEvents_SinkHelper)this.m_aEventSinkHelpers[i];
@@ -1912,7 +1912,7 @@ namespace LanroLio
 			Monitor.Enter(this);
 			try
 			{
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					DAssemblyDocEvents_SinkHelper dAssemblyDocEvents_SinkHelper = (DAssemblyDocEvents_SinkHelper)this.m_aEventSinkHelpers[i];
@@ -1962,7 +1962,7 @@ namespace LanroLio
 			Monitor.Enter(this);
 			try
 			{
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					DAssemblyDocEvents_SinkHelper dAssemblyDocEvents_SinkHelper = (DAssemblyDocEvents_SinkHelper)this.m_aEventSinkHelpers[i];
@@ -2012,7 +2012,7 @@ namespace LanroLio
 			Monitor.Enter(this);
 			try
 			{
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					DAssemblyDocEvents_SinkHelper dAssemblyDocEvents_SinkHelper = (DAssemblyDocEvents_SinkHelper)this.m_aEventSinkHelpers[i];

@@ -116,7 +116,7 @@ namespace LanroLio
 			Monitor.Enter(this);
 			try
 			{
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					DDrawingDocEvents_SinkHelper dDrawingDocEvents_SinkHelper = (DDrawingDocEvents_SinkHelper)this.m_aEventSinkHelpers[i];
@@ -166,7 +166,7 @@ namespace LanroLio
 			Monitor.Enter(this);
 			try
 			{
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					DDrawingDocEvents_SinkHelper dDrawingDocEvents_SinkHelper = (DDrawingDocEvents_SinkHelper)this.m_aEventSinkHelpers[i];
@@ -216,7 +216,7 @@ namespace LanroLio
 			Monitor.Enter(this);
 			try
 			{
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					DDrawingDocEvents_SinkHelper dDrawingDocEvents_SinkHelper = (DDrawingDocEvents_SinkHelper)this.m_aEventSinkHelpers[i];
@@ -266,7 +266,7 @@ namespace LanroLio
 			Monitor.Enter(this);
 			try
 			{
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					DDrawingDocEvents_SinkHelper dDrawingDocEvents_SinkHelper = (DDrawingDocEvents_SinkHelper)this.m_aEventSinkHelpers[i];
@@ -316,7 +316,7 @@ namespace LanroLio
 			Monitor.Enter(this);
 			try
 			{
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					DDrawingDocEvents_SinkHelper dDrawingDocEvents_SinkHelper = (DDrawingDocEvents_SinkHelper)this.m_aEventSinkHelpers[i];
@@ -366,7 +366,7 @@ namespace LanroLio
 			Monitor.Enter(this);
 			try
 			{
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					DDrawingDocEvents_SinkHelper dDrawingDocEvents_SinkHelper = (DDrawingDocEvents_SinkHelper)this.m_aEventSinkHelpers[i];
@@ -416,7 +416,7 @@ namespace LanroLio
 			Monitor.Enter(this);
 			try
 			{
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					DDrawingDocEvents_SinkHelper dDrawingDocEvents_SinkHelper = (DDrawingDocEvents_SinkHelper)this.m_aEventSinkHelpers[i];
@@ -466,7 +466,7 @@ namespace LanroLio
 			Monitor.Enter(this);
 			try
 			{
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					DDrawingDocEvents_SinkHelper dDrawingDocEvents_SinkHelper = (DDrawingDocEvents_SinkHelper)this.m_aEventSinkHelpers[i];
@@ -516,7 +516,7 @@ namespace LanroLio
 			Monitor.Enter(this);
 			try
 			{
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					DDrawingDocEvents_SinkHelper dDrawingDocEvents_SinkHelper = (DDrawingDocEvents_SinkHelper)this.m_aEventSinkHelpers[i];
@@ -566,7 +566,7 @@ namespace LanroLio
 			Monitor.Enter(this);
 			try
 			{
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					DDrawingDocEvents_SinkHelper dDrawingDocEvents_SinkHelper = (DDrawingDocEvents_SinkHelper)this.m_aEventSinkHelpers[i];
@@ -616,7 +616,7 @@ namespace LanroLio
 			Monitor.Enter(this);
 			try
 			{
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					DDrawingDocEvents_SinkHelper dDrawingDocEvents_SinkHelper = (DDrawingDocEvents_SinkHelper)this.m_aEventSinkHelpers[i];
@@ -666,7 +666,7 @@ namespace LanroLio
 			Monitor.Enter(this);
 			try
 			{
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					DDrawingDocEvents_SinkHelper dDrawingDocEvents_SinkHelper = (DDrawingDocEvents_SinkHelper)this.m_aEventSinkHelpers[i];
@@ -716,7 +716,7 @@ namespace LanroLio
 			Monitor.Enter(this);
 			try
 			{
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					DDrawingDocEvents_SinkHelper dDrawingDocEvents_SinkHelper = (DDrawingDocEvents_SinkHelper)this.m_aEventSinkHelpers[i];
@@ -766,7 +766,7 @@ namespace LanroLio
 			Monitor.Enter(this);
 			try
 			{
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					DDrawingDocEvents_SinkHelper dDrawingDocEvents_SinkHelper = (DDrawingDocEvents_SinkHelper)this.m_aEventSinkHelpers[i];
@@ -816,7 +816,7 @@ namespace LanroLio
 			Monitor.Enter(this);
 			try
 			{
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					DDrawingDocEvents_SinkHelper dDrawingDocEvents_SinkHelper = (DDrawingDocEvents_SinkHelper)this.m_aEventSinkHelpers[i];
@@ -866,7 +866,7 @@ namespace LanroLio
 			Monitor.Enter(this);
 			try
 			{
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					DDrawingDocEvents_SinkHelper dDrawingDocEvents_SinkHelper = (DDrawingDocEvents_SinkHelper)this.m_aEventSinkHelpers[i];
@@ -916,7 +916,7 @@ namespace LanroLio
 			Monitor.Enter(this);
 			try
 			{
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					DDrawingDocEvents_SinkHelper dDrawingDocEvents_SinkHelper = (DDrawingDocEvents_SinkHelper)this.m_aEventSinkHelpers[i];
@@ -966,7 +966,7 @@ namespace LanroLio
 			Monitor.Enter(this);
 			try
 			{
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					DDrawingDocEvents_SinkHelper dDrawingDocEvents_SinkHelper = (DDrawingDocEvents_SinkHelper)this.m_aEventSinkHelpers[i];
@@ -1016,7 +1016,7 @@ namespace LanroLio
 			Monitor.Enter(this);
 			try
 			{
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					DDrawingDocEvents_SinkHelper dDrawingDocEvents_SinkHelper = (DDrawingDocEvents_SinkHelper)this.m_aEventSinkHelpers[i];
@@ -1066,7 +1066,7 @@ namespace LanroLio
 			Monitor.Enter(this);
 			try
 			{
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					DDrawingDocEvents_SinkHelper dDrawingDocEvents_SinkHelper = (DDrawingDocEvents_SinkHelper)this.m_aEventSinkHelpers[i];
@@ -1116,7 +1116,7 @@ namespace LanroLio
 			Monitor.Enter(this);
 			try
 			{
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					DDrawingDocEvents_SinkHelper dDrawingDocEvents_SinkHelper = (DDrawingDocEvents_SinkHelper)this.m_aEventSinkHelpers[i];
@@ -1166,7 +1166,7 @@ namespace LanroLio
 			Monitor.Enter(this);
 			try
 			{
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					DDrawingDocEvents_SinkHelper dDrawingDocEvents_SinkHelper = (DDrawingDocEvents_SinkHelper)this.m_aEventSinkHelpers[i];
@@ -1216,7 +1216,7 @@ namespace LanroLio
 			Monitor.Enter(this);
 			try
 			{
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					DDrawingDocEvents_SinkHelper dDrawingDocEvents_SinkHelper = (DDrawingDocEvents_SinkHelper)this.m_aEventSinkHelpers[i];
@@ -1266,7 +1266,7 @@ namespace LanroLio
 			Monitor.Enter(this);
 			try
 			{
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					DDrawingDocEvents_SinkHelper dDrawingDocEvents_SinkHelper = (DDrawingDocEvents_SinkHelper)this.m_aEventSinkHelpers[i];
@@ -1316,7 +1316,7 @@ namespace LanroLio
 			Monitor.Enter(this);
 			try
 			{
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					DDrawingDocEvents_SinkHelper dDrawingDocEvents_SinkHelper = (DDrawingDocEvents_SinkHelper)this.m_aEventSinkHelpers[i];
@@ -1366,7 +1366,7 @@ namespace LanroLio
 			Monitor.Enter(this);
 			try
 			{
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					DDrawingDocEvents_SinkHelper dDrawingDocEvents_SinkHelper = (DDrawingDocEvents_SinkHelper)this.m_aEventSinkHelpers[i];

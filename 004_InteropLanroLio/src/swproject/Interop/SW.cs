@@ -123,7 +123,7 @@ namespace LanroLio {
             global::System.Threading.Monitor.Enter(this);
             try
             {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
                     DModelViewEvents_SinkHelper sinkHelper = (DModelViewEvents_SinkHelper)this.m_aEventSinkHelpers[i];
@@ -172,7 +172,7 @@ namespace LanroLio {
             global::System.Threading.Monitor.Enter(this);
             try
             {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
                     DModelViewEvents_SinkHelper sinkHelper = (DModelViewEvents_SinkHelper)this.m_aEventSinkHelpers[i];
@@ -221,7 +221,7 @@ namespace LanroLio {
             global::System.Threading.Monitor.Enter(this);
             try
             {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
                     DModelViewEvents_SinkHelper sinkHelper = (DModelViewEvents_SinkHelper)this.m_aEventSinkHelpers[i];
@@ -270,7 +270,7 @@ namespace LanroLio {
             global::System.Threading.Monitor.Enter(this);
             try
             {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
                     DModelViewEvents_SinkHelper sinkHelper = (DModelViewEvents_SinkHelper)this.m_aEventSinkHelpers[i];
@@ -319,7 +319,7 @@ namespace LanroLio {
             global::System.Threading.Monitor.Enter(this);
             try
             {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
                     DModelViewEvents_SinkHelper sinkHelper = (DModelViewEvents_SinkHelper)this.m_aEventSinkHelpers[i];
@@ -368,7 +368,7 @@ namespace LanroLio {
             global::System.Threading.Monitor.Enter(this);
             try
             {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
                     DModelViewEvents_SinkHelper sinkHelper = (DModelViewEvents_SinkHelper)this.m_aEventSinkHelpers[i];

@@ -358,7 +358,7 @@ namespace Solidmgr {
             System.Threading.Monitor.Enter(this);
             try
             {
-                int count = m_aEventSinkHelpers.Count;
+                int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i ++)
                 {
                     __renameRef_SinkHelper sinkHelper = (__renameRef_SinkHelper) (m_aEventSinkHelpers[i]);
@@ -461,7 +461,7 @@ namespace Solidmgr {
             System.Threading.Monitor.Enter(this);
             try
             {
-                int count = m_aEventSinkHelpers.Count;
+                int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i ++)
                 {
                     __copyRef_SinkHelper sinkHelper = (__copyRef_SinkHelper) (m_aEventSinkHelpers[i]);
