@@ -49,5 +49,14 @@ namespace Tests
             rename.Fire<Solidmgr.__renameRef>(s => s.FileUpdated(ref file));
             Assert.Equal("copy of PART.sldprt.sldprt", file);
         }
+
+        [Fact]
+        public void Removing_a_handler_never_added_does_nothing()
+        {
+            var cp = new ConnectionPoints();
+            cp.Events<URLFileOpenControl.__URLFileOpen_Event>().OpenEvent -= () => { };
+            cp.Events<Solidmgr.__renameRef_Event>().FileUpdated -= (ref string name) => { };
+            Assert.Empty(cp.Sinks);
+        }
     }
 }

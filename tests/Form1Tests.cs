@@ -47,5 +47,38 @@ namespace Tests
                 Assert.Equal(new[] { 0, 0, z1, 0, 0, z2 }, ends.Select(v => Math.Round(v, 9)));
             }
         }
+
+        // No document open, or only one face selected: the form still opens, and Button1 shows and draws nothing.
+        [Theory]
+        [InlineData(null)]
+        [InlineData("plane 0 0 0 0 0 1")]
+        public void Without_two_selected_faces_the_form_opens_and_Button1_does_nothing(string part)
+        {
+            string file = part == null ? null : Path.GetTempFileName();
+            if (file != null)
+                File.WriteAllText(file, part);
+            Environment.SetEnvironmentVariable("LANROLIO_DOC", file);
+            var drawn = new StringWriter();
+            TextWriter stdout = Console.Out;
+            Console.SetOut(drawn);
+            try
+            {
+                using (var form = new WindowsApplication1.Form1())
+                {
+                    form.Show();
+                    ((Button)form.Controls["Button1"]).PerformClick();
+
+                    Assert.Equal("TextBox1", form.Controls["TextBox1"].Text);
+                    Assert.Equal("TextBox2", form.Controls["TextBox2"].Text);
+                }
+            }
+            finally
+            {
+                Console.SetOut(stdout);
+                if (file != null)
+                    File.Delete(file);
+            }
+            Assert.Equal("", drawn.ToString());
+        }
     }
 }

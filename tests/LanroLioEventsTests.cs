@@ -96,5 +96,19 @@ namespace Tests
                 e => e.RegenNotify += () => 0,
                 s => s.FileSaveNotify("sample.part"), "sample.part");
         }
+
+        [Fact]
+        public void Removing_a_handler_never_added_does_nothing()
+        {
+            var cp = new ConnectionPoints();
+            cp.Events<DLanroLioEvents_Event>().FileNewNotify2 -= (doc, type, template) => 0;
+            cp.Events<DSWPropertySheetEvents_Event>().HelpNotify -= page => 0;
+            cp.Events<DDrawingDocEvents_Event>().RenameItemNotify -= (type, oldName, newName) => 0;
+            cp.Events<DModelViewEvents_Event>().RepaintNotify -= paint => 0;
+            cp.Events<DFeatMgrViewEvents_Event>().ActivateNotify -= (ref object view) => 0;
+            cp.Events<DAssemblyDocEvents_Event>().RenameItemNotify -= (type, oldName, newName) => 0;
+            cp.Events<DPartDocEvents_Event>().FileSaveNotify -= fileName => 0;
+            Assert.Empty(cp.Sinks);
+        }
     }
 }
