@@ -216,7 +216,7 @@ namespace WindowsApplication1
             if (swSurf1.IsCylinder())
             {
                 vClosestPt1 =
-                    (object)swFace1.GetClosestPointOn(
+                    swFace1.GetClosestPointOn(
                     ((double[])vPoint2)[0],
                     ((double[])vPoint2)[1],
                     ((double[])vPoint2)[2]);
@@ -224,7 +224,7 @@ namespace WindowsApplication1
             else
             {
                 vClosestPt1 =
-                    (object)swFace1.GetClosestPointOn(
+                    swFace1.GetClosestPointOn(
                     ((double[])vPoint1)[0],
                     ((double[])vPoint1)[1],
                     ((double[])vPoint1)[2]);
@@ -233,7 +233,7 @@ namespace WindowsApplication1
             if (swSurf2.IsCylinder())
             {
                 vClosestPt2 =
-                    (object)swFace2.GetClosestPointOn(
+                    swFace2.GetClosestPointOn(
                     ((double[])vPoint1)[0],
                     ((double[])vPoint1)[1],
                     ((double[])vPoint1)[2]);
@@ -241,7 +241,7 @@ namespace WindowsApplication1
             else
             {
                 vClosestPt2 =
-                    (object)swFace2.GetClosestPointOn(
+                    swFace2.GetClosestPointOn(
                     ((double[])vPoint2)[0],
                     ((double[])vPoint2)[1],
                     ((double[])vPoint2)[2]);
